@@ -600,9 +600,9 @@ namespace QSFP_DD_Host
                 bytearray1 = I2CRead(0x80 + i);
                 bytearray1.CopyTo(bytearray4, i);
             }
-            // 93 bytes starting at 0x80 cover addresses 128 to 220; the sum is then written to
+            // 94 bytes starting at 0x80 cover addresses 128 to 221; the sum is then written to
             // 0xDE, which is 222.
-            for (int i = 0; i < 93; i++)
+            for (int i = 0; i < 94; i++)
             {
                 tempInt += StringIntoValue(bytearray4[i].ToString("X2"));
             }
@@ -620,7 +620,7 @@ namespace QSFP_DD_Host
                 bytearray1 = I2CRead(0x80 + i);
                 bytearray1.CopyTo(bytearray4, i);
             }
-            for (int i = 0; i < 93; i++)
+            for (int i = 0; i < 94; i++)
             {
                 tempInt += StringIntoValue(bytearray4[i].ToString("X2"));
             }
@@ -826,6 +826,21 @@ namespace QSFP_DD_Host
             this.ResumeLayout(false);
             this.PerformLayout();
 
+        }
+    }
+
+    /// <summary>
+    /// Hosts the memory tab's multi-byte listing in the window, as TextBoxUserControl does for
+    /// the single-byte ASCII box.
+    /// </summary>
+    public class ListBoxUserControl : UserControl
+    {
+        public ListBox listBox = new ListBox();
+
+        public ListBoxUserControl()
+        {
+            this.listBox.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Controls.Add(this.listBox);
         }
     }
 }

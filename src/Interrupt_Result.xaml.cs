@@ -56,7 +56,7 @@ namespace QSFP_DD_Host
             chk_VccLW.IsChecked = (msaManager.IsBitSet(tmp, BITS.BIT7));
             chk_VccHW.IsChecked = (msaManager.IsBitSet(tmp, BITS.BIT6));
             chk_vccLA.IsChecked = (msaManager.IsBitSet(tmp, BITS.BIT5));
-            chk_VccHW.IsChecked = (msaManager.IsBitSet(tmp, BITS.BIT4));
+            chk_vccHA.IsChecked = (msaManager.IsBitSet(tmp, BITS.BIT4));
             chk_tempLW.IsChecked = (msaManager.IsBitSet(tmp, BITS.BIT3));
             chk_tempHW.IsChecked = (msaManager.IsBitSet(tmp, BITS.BIT2));
             chk_tempLA.IsChecked = (msaManager.IsBitSet(tmp, BITS.BIT1));

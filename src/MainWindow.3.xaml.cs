@@ -41,9 +41,9 @@ namespace QSFP_DD_Host
                 temprowIndex = e.RowIndex;
                 // Rows map to memory as follows: rows 0-127 are lower memory at the same address,
                 // and row r from 128 up is upper page (r / 128) - 1 at address (r % 128) + 0x80.
-                // Row 300, for example, is page 1, address 0xAC. The page register is written only
-                // when the edited row is exactly 128, 256, 384 or 512.
-                if ((temprowIndex % 128) == 0 && (temprowIndex != 0)) { msaManager.I2CWrite(0x7f, (byte)((temprowIndex / 128) - 1)); }
+                // Row 300, for example, is page 1, address 0xAC. Every row from 128 up selects its
+                // page before the write.
+                if (temprowIndex >= 128) { msaManager.I2CWrite(0x7f, (byte)((temprowIndex / 128) - 1)); }
                 msaManager.I2CWrite((byte)((temprowIndex < 128) ? temprowIndex : ((temprowIndex % 128) + 0x80)), msaManager.StringIntoValue(msaGrid[1, temprowIndex].Value.ToString()));
                 if (!softwarePause) { ResumeMonitor(); }
             }

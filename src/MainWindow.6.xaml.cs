@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using System.IO.Ports;
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace QSFP_DD_Host
 {
@@ -586,38 +585,38 @@ namespace QSFP_DD_Host
                 temp_val = 0;
 
                 // Bytes 170..173 hold the Rx amplitude nibbles, packed the same way the Rx_amp
-                // handlers write them. Here each nibble is assigned to the combo box's TabIndex.
+                // handlers write them. Each nibble selects the combo box's choice.
                 vcc_val = msaManager.ReadAddress(170, 0);
                 temp_val = vcc_val & msaManager.StringIntoValue("0F");
-                Rx_amp0.TabIndex = temp_val;
+                Rx_amp0.SelectedIndex = temp_val;
 
                 temp_val = vcc_val & msaManager.StringIntoValue("F0");
                 temp_val >>= 4;
-                Rx_amp1.TabIndex = temp_val;
+                Rx_amp1.SelectedIndex = temp_val;
 
                 vcc_val = msaManager.ReadAddress(171, 0);
                 temp_val = vcc_val & msaManager.StringIntoValue("0F");
-                Rx_amp2.TabIndex = temp_val;
+                Rx_amp2.SelectedIndex = temp_val;
 
                 temp_val = vcc_val & msaManager.StringIntoValue("F0");
                 temp_val >>= 4;
-                Rx_amp3.TabIndex = temp_val;
+                Rx_amp3.SelectedIndex = temp_val;
 
                 vcc_val = msaManager.ReadAddress(172, 0);
                 temp_val = vcc_val & msaManager.StringIntoValue("0F");
-                Rx_amp4.TabIndex = temp_val;
+                Rx_amp4.SelectedIndex = temp_val;
 
                 temp_val = vcc_val & msaManager.StringIntoValue("F0");
                 temp_val >>= 4;
-                Rx_amp5.TabIndex = temp_val;
+                Rx_amp5.SelectedIndex = temp_val;
 
                 vcc_val = msaManager.ReadAddress(173, 0);
                 temp_val = vcc_val & msaManager.StringIntoValue("0F");
-                Rx_amp6.TabIndex = temp_val;
+                Rx_amp6.SelectedIndex = temp_val;
 
                 temp_val = vcc_val & msaManager.StringIntoValue("F0");
                 temp_val >>= 4;
-                Rx_amp7.TabIndex = temp_val;
+                Rx_amp7.SelectedIndex = temp_val;
 
                 // Bytes 162..165 hold pre-emphasis in the same two-lanes-per-byte layout. Example:
                 // byte 162 reads 0x21, so s_pre0 = 1 and s_pre1 = 2.

@@ -92,7 +92,7 @@ namespace QSFP_DD_Host
                 lengthMultiplier = intVal;
                 // Bits 7..6 of byte 132 hold the length multiplier and are kept in
                 // lengthMultiplier; only bits 5..0 form the base length.
-                intVal &= (BITS.BIT5 | BITS.BIT4 | BITS.BIT3 | BITS.BIT2 | BITS.BIT1 | BITS.BIT0);
+                intVal &= (int)(BITS.BIT5 | BITS.BIT4 | BITS.BIT3 | BITS.BIT2 | BITS.BIT1 | BITS.BIT0);
                 myVal = 0;
                 // 00 scales the base by 100 and 01 by 1000: a raw 0x45 gives 5 x 1000 = 5000. Any
                 // other multiplier code leaves the reach at 0.
@@ -132,7 +132,7 @@ namespace QSFP_DD_Host
                 intVal = msaManager.ReadAddress(202, 0);// value of page 0 check bit 202
                 lengthMultiplier = intVal;
                 // 202_7 202_6
-                intVal &= (BITS.BIT5 | BITS.BIT4 | BITS.BIT3 | BITS.BIT2 | BITS.BIT1 | BITS.BIT0);
+                intVal &= (int)(BITS.BIT5 | BITS.BIT4 | BITS.BIT3 | BITS.BIT2 | BITS.BIT1 | BITS.BIT0);
                 myVal = 0;
 
                 // 00 = x0.1, 01 = x1, 10 = x10, 11 = x100. Example: 0x8C has multiplier 10 and
@@ -317,6 +317,7 @@ namespace QSFP_DD_Host
                     msaManager.SetPower(1);
                     b_Initialize.Content = "Disconnect";
                     elps_connection.Fill = Brushes.LimeGreen;
+                    Initialize();
                 }
                 else
                 {

@@ -84,6 +84,9 @@ namespace QSFP_DD_Host
                 if (!Int32.TryParse(msaTable2.Rows[count][1].ToString(), System.Globalization.NumberStyles.HexNumber, provider, out j))
                 {
                     MessageBox.Show("Invalid File format.", "Error", MessageBoxButton.OK, MessageBoxImage.Error);
+                    sr.Close();
+                    ResumeMonitor();
+                    softwarePause = false;
                     return;
                 }
                     
@@ -181,7 +184,7 @@ namespace QSFP_DD_Host
                     // Anything else is rejected before the slider or hardware changes.
                     if (ampVal1_value < 3.06 || ampVal1_value > 3.566)
                     {
-                        MessageBox.Show("Please enter a value between 3.06 and 3.566 mV", "QDD_Host", MessageBoxButton.OK, MessageBoxImage.Asterisk);
+                        MessageBox.Show("Please enter a value between 3.06 and 3.566 V", "QDD_Host", MessageBoxButton.OK, MessageBoxImage.Asterisk);
                         return;
                     }
                     PauseMonitor();

@@ -15,6 +15,7 @@ using ContextMenu = System.Windows.Controls.ContextMenu;
 using DataFormats = System.Windows.DataFormats;
 using DragDropEffects = System.Windows.DragDropEffects;
 using MessageBox = System.Windows.MessageBox;
+using MSA_Lib = QSFP_DD_Host;
 
 
 

@@ -33,10 +33,10 @@ namespace QSFP_DD_Host
         MSAManager msaManager;
 
         /// <summary>
-        /// This is the shared signature of the LED helpers; passedChannel is a lane index 0..7 or,
-        /// for elps_initCompl, an LPmode bit.
+        /// This is the shared signature of the LED helpers, invoked through the Dispatcher with a
+        /// parameter array: objects[0] is the ellipse and objects[1] its status.
         /// </summary>
-        private delegate void SetActionDelegate(System.Windows.Shapes.Ellipse passedEllipse, int passedChannel, bool passedLedAction);
+        private delegate void SetActionDelegate(object[] objects);
         private SetActionDelegate SetActionChangeLedStatus;
 
         public System.Threading.Thread MulThread;
@@ -58,7 +58,7 @@ namespace QSFP_DD_Host
 
         private object[] parameters;
 
-        private delegate void SetTextBoxDelegate(System.Windows.Controls.TextBox passed_textbox, string passed_text);
+        private delegate void SetTextBoxDelegate(object[] objects);
         private SetTextBoxDelegate UpdateTextBox;
 
         private SetActionDelegate SetActionFlagAssertedLed;
@@ -357,96 +357,11 @@ namespace QSFP_DD_Host
         internal TextBox tb_CalculatedCheckSum128_222;
         internal Button b_updateChecksum, b_Refresh10h, b_LoadMSA10h, b_SaveMSA10h, b_WriteMSAtoHW10h;
         internal System.Windows.Forms.Integration.WindowsFormsHost wfh_DataGridView2;
-        internal GroupBox gb_MemoryLocation;
-        internal RadioButton rb_UpperPage00, rb_UpperPage01, rb_UpperPage02, rb_UpperPage03, rb_none;
-        internal TextBox tbox_pageNum;
-        internal Button btn_setPageNum;
-        internal TextBox tb_ByteAddressDecimal;
-        internal Label label92;
-        internal TextBox tb_SingleByteHexadecimal, tb_SingleByteMEmoryContentbinary;
-        internal Label label93, label94;
-        internal Button b_ReadSingleByte, b_WriteSingleByte;
-        internal Label label92_Copy, label93_Copy, label94_Copy;
-        internal System.Windows.Forms.Integration.WindowsFormsHost wfh_AsciiSingleByte;
-        internal Label label95;
-        internal TextBox tb_StartingAddressDecimal, tb_EndAddress;
-        internal Button b_ReadMultiByte;
-        internal Label label104, label105, label106, label107, label108, label109, label110;
-        internal Button b_SaveMultiByte;
-        internal System.Windows.Forms.Integration.WindowsFormsHost wfh_MultiByteDisplay;
-        internal Label label111;
-        internal CheckBox chk_lpmodeL, chk_resetL, chk_modeselL, chk_intL, chk_modPRS;
-        internal Button b_get;
-        internal GroupBox gb_noise;
-        internal Label lbl_amp, lbl_freq;
-        internal Slider sld_amp;
-        internal TextBox ampVal, ampVal_Copy;
-        internal Button btn_reset;
-        internal GroupBox gb_noise_Copy;
-        internal Label lbl_amp1;
-        internal Slider sld_1;
-        internal TextBox ampVal1;
 
         #endregion
 
 
         #region GUI_call_and_close_commands
-        /// <summary>
-        /// Controls are disabled before detection, so only the few that Close_Controls re-enables
-        /// are usable until Open_Controls runs.
-        /// </summary>
-        public MainWindow()
-        {
-            InitializeComponent();
-            int hresult = 0;
-            Close_Controls(this); //-- disable almost all controls
-
-
-            SetActionChangeLedStatus = new SetActionDelegate(ExecuteChangeLedStatus);
-            SetActionFlagAssertedLed = new SetActionDelegate(ExecutChangeLedStatus_FlagAssert);
-            UpdateTextBox = new SetTextBoxDelegate(ExecuteUpdateTextBox);
-
-            // FindResource throws when a key is not found. These lines sit outside the try, so an
-            // unknown brush key fails construction.
-            Ellipse_On = (RadialGradientBrush)this.FindResource("ActiveLEDON"); //-- ellipse shape in .xaml file
-            Ellipse_Off = (RadialGradientBrush)this.FindResource("ActiveLEDOff"); //-- ellipse shape in .xaml file
-            Ellipse_Disabled = (RadialGradientBrush)this.FindResource("DisabledControl"); //-- ellipse shape in .xaml file
-            // Any exception during detection is caught and dropped, and SetDeviceCount is then
-            // skipped. If HostGUIdetectMultiHW itself throws, deviceCount stays 0 and fwinfo stays
-            // null.
-            try
-            {
-                int dCount = 0;
-                APIMSAFunctions.HostGUIdetectMultiHW(System.Windows.Forms.Form.ActiveForm.Handle.ToInt32(), ref dCount);
-                // deviceCount is assigned only after the detection call returns.
-                deviceCount = dCount;
-
-                lb_DisplayStatus.Items.Add("Detected " + dCount + " modules");
-
-                // fwinfo is created only when at least one board is found. With zero boards it
-                // stays null and isDetectHWdone stays false.
-                if (dCount != 0)
-                {
-                    isDetectHWdone = true;
-                    fwinfo = new FWInfo();
-
-                    // The status line below reads fwinfo only after UpdateFWinfo has run on it;
-                    // keep that order.
-                    UpdateFWinfo();
-
-                    lb_DisplayStatus.Items.Add("Detected Switch 1, VID:0x" + fwinfo.VendorID + ", PID:0x" + fwinfo.DeviceID + ", SN:" + fwinfo.SerialNumber);
-                }
-
-                // This is also called for zero boards, so the API is told the count either way.
-                APIMSAFunctions.SetDeviceCount(dCount);
-            }
-            catch
-            {
-                hresult = -1;
-            }
-
-        }
-
         /// <summary>
         /// Environment.Exit ends the process at once, with every thread, including the polling
         /// loop. Setting e.Cancel on No keeps the window open.
@@ -464,12 +379,6 @@ namespace QSFP_DD_Host
                 e.Cancel = true;
                 return;
             }
-        }
-
-        private void b_AboutUs_Click(object sender, RoutedEventArgs e)
-        {
-            About new_form = new About();
-            new_form.Show();
         }
 
         /// <summary>
@@ -501,7 +410,7 @@ namespace QSFP_DD_Host
                 Thread.Sleep(100);
             }
 
-            UpdateTextBox(txt_supply3_3, lb_DisplayStatus.Items.Count.ToString());
+            SetTextBoxt(txt_supply3_3, lb_DisplayStatus.Items.Count.ToString());
 
             int runtime = 0;
             int count1_1 = 0;
@@ -520,7 +429,7 @@ namespace QSFP_DD_Host
                 }
                 catch
                 {
-                    UpdateTextBox(txt_temp, "API exception");
+                    SetTextBoxt(txt_temp, "API exception");
                     return;
                 }
 
@@ -530,7 +439,7 @@ namespace QSFP_DD_Host
                 // below.
                 if (hresult == 0) //-- if we get a response from the module...
                 {
-                    UpdateTextBox(txt_temp, hresult.ToString() + "");
+                    SetTextBoxt(txt_temp, hresult.ToString() + "");
 
                     string strResult_OnetimeA = "", strResult_OnetimeB = "";
 
@@ -966,9 +875,9 @@ namespace QSFP_DD_Host
                     if (hold >= 3.135 && hold <= 3.465) chise = 3; else if (hold == 0) chise = 0; else chise = 1;
                     switch (chise)
                     {
-                        case 0: UpdateTextBox(this.txt_supply3_3, hold.ToString("F4") + " V"); break;
-                        case 1: UpdateTextBox(this.txt_supply3_3, hold.ToString("F6") + " V"); break;
-                        case 3: UpdateTextBox(this.txt_supply3_3, hold.ToString("F2") + " V"); break;
+                        case 0: SetTextBoxt(this.txt_supply3_3, hold.ToString("F4") + " V"); break;
+                        case 1: SetTextBoxt(this.txt_supply3_3, hold.ToString("F6") + " V"); break;
+                        case 3: SetTextBoxt(this.txt_supply3_3, hold.ToString("F2") + " V"); break;
                     }
                 }
                 else
@@ -981,7 +890,7 @@ namespace QSFP_DD_Host
                     if (count1_1 == 7)
                     {
                         count1_1 = 0;
-                        UpdateTextBox(txt_temp, hresult.ToString() + " REINIT");
+                        SetTextBoxt(txt_temp, hresult.ToString() + " REINIT");
 
                         // Setting hresult to 1 makes the loop below run at least once. Like the
                         // start-up loop, it has no retry limit and ends only when HostInit and
@@ -1002,7 +911,7 @@ namespace QSFP_DD_Host
 
                             if (SWInterrupt == true) return;
                             Thread.Sleep(200);
-                            UpdateTextBox(txt_temp, hresult.ToString() + " REINIT");
+                            SetTextBoxt(txt_temp, hresult.ToString() + " REINIT");
 
                         }
                     }
