@@ -30,10 +30,13 @@ namespace QSFP_DD_Host
             GetDeviceCount();
             return wrapper.OpenUSBPort(instance) == MPResult.MPUSB_SUCCES;
         }
+        /// <summary>
+        /// Closes only an instance that Wrapper holds open (its flags were made when it was
+        /// opened); one that is not open answers false.
+        /// </summary>
         public bool Disconnect(ushort instance)
         {
-            GetDeviceCount();
-            return wrapper.CloseUSBPort(instance) == MPResult.MPUSB_SUCCES;
+            return wrapper.IsConnected(instance) && wrapper.CloseUSBPort(instance) == MPResult.MPUSB_SUCCES;
         }
         /// <summary>
         /// Wrapper.Ping appends the date to DateAndTime, so it is cleared first: the monitor pings

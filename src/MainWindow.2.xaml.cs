@@ -36,6 +36,11 @@ namespace QSFP_DD_Host
         private int devId = 0;
         private bool initialized = false;
         /// <summary>
+        /// True while b_refreshControls2_Click shows the module's Rx amplitudes, so the Rx_amp
+        /// handlers do not write them back; a user's choice still writes.
+        /// </summary>
+        private bool isRxAmpReadBack = false;
+        /// <summary>
         /// Keys 0-14 map to values 100-800 in steps of 50, so value = 100 + 50 × key; key 4 gives
         /// 300.
         /// </summary>

@@ -740,6 +740,7 @@ namespace QSFP_DD_Host
         /// </summary>
         private void Rx_amp0_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
+            if (isRxAmpReadBack) return;
             int temp = 0; int RegVal = 0; int regwrite = 0;
             // This write comes before every read and write below, so they all go to the register
             // set that 16 selects at 0x7F. Moving a ReadAddress above it would read from whatever
@@ -800,6 +801,7 @@ namespace QSFP_DD_Host
         /// </summary>
         private void Rx_amp1_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
+            if (isRxAmpReadBack) return;
             int temp = 0; int RegVal = 0; int regwrite = 0;
             msaManager.I2CWrite(0X7F, 16);
             temp = msaManager.ReadAddress(0X92, 0X00);
@@ -858,6 +860,7 @@ namespace QSFP_DD_Host
         /// </summary>
         private void Rx_amp2_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
+            if (isRxAmpReadBack) return;
             int temp = 0; int RegVal = 0; int regwrite = 0;
             msaManager.I2CWrite(0X7F, 16);
             temp = msaManager.ReadAddress(0X93, 0X00);

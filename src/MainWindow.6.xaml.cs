@@ -17,6 +17,7 @@ namespace QSFP_DD_Host
         /// </summary>
         private void Rx_amp3_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
+            if (isRxAmpReadBack) return;
             int readval = 0;
             int write_val;
             int value_aftershift;
@@ -101,6 +102,7 @@ namespace QSFP_DD_Host
         /// </summary>
         private void Rx_amp4_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
+            if (isRxAmpReadBack) return;
            
             int readval = 0;
             int write_val;
@@ -175,6 +177,7 @@ namespace QSFP_DD_Host
         /// </summary>
         private void Rx_amp5_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
+            if (isRxAmpReadBack) return;
  
             int readval = 0;
             int write_val;
@@ -250,6 +253,7 @@ namespace QSFP_DD_Host
         /// </summary>
         private void Rx_amp6_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
+            if (isRxAmpReadBack) return;
             int readval = 0;
             int write_val;
             int current_page = 0;
@@ -319,6 +323,7 @@ namespace QSFP_DD_Host
         /// </summary>
         private void Rx_amp7_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
+            if (isRxAmpReadBack) return;
 
             int readval = 0;
             int write_val;
@@ -585,7 +590,9 @@ namespace QSFP_DD_Host
                 temp_val = 0;
 
                 // Bytes 170..173 hold the Rx amplitude nibbles, packed the same way the Rx_amp
-                // handlers write them. Each nibble selects the combo box's choice.
+                // handlers write them. Each nibble selects the combo box's choice; the flag keeps
+                // the SelectionChanged this raises from writing the value back.
+                isRxAmpReadBack = true;
                 vcc_val = msaManager.ReadAddress(170, 0);
                 temp_val = vcc_val & msaManager.StringIntoValue("0F");
                 Rx_amp0.SelectedIndex = temp_val;
@@ -617,6 +624,7 @@ namespace QSFP_DD_Host
                 temp_val = vcc_val & msaManager.StringIntoValue("F0");
                 temp_val >>= 4;
                 Rx_amp7.SelectedIndex = temp_val;
+                isRxAmpReadBack = false;
 
                 // Bytes 162..165 hold pre-emphasis in the same two-lanes-per-byte layout. Example:
                 // byte 162 reads 0x21, so s_pre0 = 1 and s_pre1 = 2.

@@ -14,7 +14,8 @@ namespace QSFP_DD_Host
         /// Fills the description column of msaTable with the CMIS name of each byte. Row r is
         /// lower memory byte r for r &lt; 128, otherwise byte (r % 128) + 128 of page (r / 128) - 1,
         /// so byte b of page p (or of lower memory, p = 0) is row p * 128 + b. Column widths are
-        /// sized after the text is in place.
+        /// sized after the text is in place. Names hold no commas: b_SaveMSA_Click writes them
+        /// unquoted into its CSV.
         /// </summary>
         public void FillMSADescription()
         {
@@ -32,13 +33,13 @@ namespace QSFP_DD_Host
             //-----lower memory
             Set(0, 0, 0, "SFF8024 Identifier");
             Set(0, 1, 1, "CMIS Revision");
-            Set(0, 2, 2, "Memory Model (Flat Memory), MCI Max Speed, Config Options");
-            Set(0, 3, 3, "Module State, Interrupt Deasserted");
+            Set(0, 2, 2, "Memory Model (Flat Memory) / MCI Max Speed / Config Options");
+            Set(0, 3, 3, "Module State and Interrupt Deasserted");
             for (int i = 0; i < 4; i++) Set(0, 4 + i, 4 + i, "Lane Flags Summary Bank " + i);
-            Set(0, 8, 8, "Module Flags: State Changed, Firmware Errors");
-            Set(0, 9, 9, "Module Flags: Temperature, Vcc Alarms/Warnings");
-            Set(0, 10, 10, "Module Flags: Aux1, Aux2 Alarms/Warnings");
-            Set(0, 11, 11, "Module Flags: Aux3, Custom Monitor Alarms/Warnings");
+            Set(0, 8, 8, "Module Flags: State Changed and Firmware Errors");
+            Set(0, 9, 9, "Module Flags: Temperature and Vcc Alarms/Warnings");
+            Set(0, 10, 10, "Module Flags: Aux1 and Aux2 Alarms/Warnings");
+            Set(0, 11, 11, "Module Flags: Aux3 and Custom Monitor Alarms/Warnings");
             Set(0, 12, 12, "Module Flags: Reserved");
             Set(0, 13, 13, "Module Flags: Custom");
             Word(0, 14, "Module Temperature Monitor");
@@ -49,10 +50,10 @@ namespace QSFP_DD_Host
             Word(0, 24, "Custom Monitor");
             Set(0, 26, 27, "Module Global Controls");
             Set(0, 28, 30, "Reserved");
-            Set(0, 31, 31, "Module Mask: State Changed, Firmware Errors");
-            Set(0, 32, 32, "Module Mask: Temperature, Vcc Alarms/Warnings");
-            Set(0, 33, 33, "Module Mask: Aux1, Aux2 Alarms/Warnings");
-            Set(0, 34, 34, "Module Mask: Aux3, Custom Monitor Alarms/Warnings");
+            Set(0, 31, 31, "Module Mask: State Changed and Firmware Errors");
+            Set(0, 32, 32, "Module Mask: Temperature and Vcc Alarms/Warnings");
+            Set(0, 33, 33, "Module Mask: Aux1 and Aux2 Alarms/Warnings");
+            Set(0, 34, 34, "Module Mask: Aux3 and Custom Monitor Alarms/Warnings");
             Set(0, 35, 35, "Module Mask: Reserved");
             Set(0, 36, 36, "Module Mask: Custom");
             Set(0, 37, 38, "CDB Status");
@@ -110,7 +111,7 @@ namespace QSFP_DD_Host
             Set(1, 161, 162, "Supported Signal Integrity Controls Advertising");
             Set(1, 163, 166, "CDB Messaging Advertising");
             Set(1, 167, 175, "Additional Durations Advertising");
-            for (int i = 0; i < 15; i++) Set(1, 176 + i, 176 + i, "Media Lane Assignment Options, Application " + (i + 1));
+            for (int i = 0; i < 15; i++) Set(1, 176 + i, 176 + i, "Media Lane Assignment Options for Application " + (i + 1));
             Set(1, 191, 222, "Reserved");
             for (int i = 0; i < 28; i++) Set(1, 223 + i, 223 + i, "Application Descriptor " + (i / 4 + 9) + ": " + appFields[i % 4]);
             Set(1, 251, 254, "Reserved");

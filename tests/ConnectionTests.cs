@@ -5,12 +5,27 @@ namespace QSFP_DD_Host.Tests
 {
     public class ConnectionTests : IDisposable
     {
+        private readonly MSAManager msa = new MSAManager();
+
         /// <summary>
-        /// Board 0 is closed after each test, even one that failed half way.
+        /// The board that msa opened is closed after each test, even one that failed half way.
         /// </summary>
         public void Dispose()
         {
-            new MSAManager().Disconnect();
+            msa.Disconnect();
+        }
+
+        /// <summary>
+        /// Issue 8: Window_Closed disconnects whether or not a board was opened. A manager that
+        /// opened none answers false without an exception, and the board another one opened stays
+        /// open.
+        /// </summary>
+        [Fact]
+        public void ManagerThatOpenedNoBoardDisconnectsWithoutClosingIt()
+        {
+            Assert.True(msa.Connect());
+            Assert.False(new MSAManager().Disconnect());
+            Assert.True(msa.I2CWrite(64, 0x11));
         }
 
         /// <summary>
@@ -23,11 +38,10 @@ namespace QSFP_DD_Host.Tests
             MSAManager fresh = new MSAManager();
             Assert.False(fresh.IsConnected());
 
-            MSAManager window = new MSAManager();
-            Assert.True(window.Connect());
-            Assert.True(window.I2CWrite(64, 0x11));
+            Assert.True(msa.Connect());
+            Assert.True(msa.I2CWrite(64, 0x11));
             Assert.False(fresh.I2CWrite(64, 0x5A));
-            Assert.Equal(0x11, window.I2CRead(64)[0]);
+            Assert.Equal(0x11, msa.I2CRead(64)[0]);
         }
 
         [Theory]
@@ -49,7 +63,6 @@ namespace QSFP_DD_Host.Tests
         public void ConnectShowsTheFirmwareInformationAndDisconnects()
         {
             string setting = Environment.GetEnvironmentVariable("ML4062MCB_DEVICES");
-            MSAManager msa = new MSAManager();
             Assert.Equal(string.IsNullOrEmpty(setting) ? 1 : int.Parse(setting), msa.GetDeviceCount());
 
             msa.MSAUsbInstance = 0;
@@ -76,7 +89,6 @@ namespace QSFP_DD_Host.Tests
         [Fact]
         public void InstanceThatIsNotOpenRefusesBoardCalls()
         {
-            MSAManager msa = new MSAManager();
             Assert.True(msa.GetDeviceCount() > 0);
             Assert.False(msa.IsConnected());
             Assert.False(msa.SetPort(QSFPDDCmd.portLC, 0x02));
@@ -93,7 +105,6 @@ namespace QSFP_DD_Host.Tests
         [Fact]
         public void ClosedConnectionRefusesTheModule()
         {
-            MSAManager msa = new MSAManager();
             Assert.True(msa.Connect());
             Assert.True(msa.I2CWrite(100, 0x3C));
             Assert.True(msa.Disconnect());
@@ -111,7 +122,6 @@ namespace QSFP_DD_Host.Tests
         [Fact]
         public void InstanceBeyondTheBoardListDoesNotConnect()
         {
-            MSAManager msa = new MSAManager();
             msa.MSAUsbInstance = (ushort)msa.GetDeviceCount();
             Assert.False(msa.Connect());
             Assert.False(msa.IsConnected());
