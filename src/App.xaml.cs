@@ -4,13 +4,15 @@ namespace QSFP_DD_Host
     {
         /// <summary>
         /// The monitor thread is created and started before the window is shown, so Monitor can run
-        /// before the window appears. Any exception during startup is swallowed.
+        /// before the window appears. An exception during startup is shown, a monitor that was
+        /// started is stopped and the program ends.
         /// </summary>
         protected override void OnStartup(System.Windows.StartupEventArgs e)
         {
+            MainWindow mainWindow = null;
             try
             {
-                MainWindow mainWindow = new MainWindow();
+                mainWindow = new MainWindow();
                 mainWindow.MulThread = new System.Threading.Thread(() =>
                 {
                     // These flags are set on the new thread just before Monitor is entered.
@@ -21,8 +23,11 @@ namespace QSFP_DD_Host
                 mainWindow.MulThread.Start();
                 mainWindow.Show();
             }
-            catch
+            catch (System.Exception ex)
             {
+                if (mainWindow != null && mainWindow.MulThread != null) mainWindow.MulThread.Abort();
+                System.Windows.MessageBox.Show(ex.Message, "QSFP-DD Host", System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Error);
+                Shutdown();
             }
         }
     }

@@ -38,13 +38,8 @@ namespace QSFP_DD_Host
         {
             return wrapper.IsConnected(instance) && wrapper.CloseUSBPort(instance) == MPResult.MPUSB_SUCCES;
         }
-        /// <summary>
-        /// Wrapper.Ping appends the date to DateAndTime, so it is cleared first: the monitor pings
-        /// the same FWInfo on every pass.
-        /// </summary>
         public bool Ping(ushort instance, ref FWInfo pingInfo)
         {
-            pingInfo.DateAndTime = "";
             return wrapper.Ping(instance, ref pingInfo) == MPResult.MPUSB_SUCCES;
         }
         public bool SetDeviceID(ushort instance, byte deviceID)

@@ -74,9 +74,9 @@ namespace QSFP_DD_Host
         public readonly double LSB_VCC = 0.0001;
 
         /// <summary>
-        /// Bits 0-3: custom (vendor), Aux1, Aux2 and Aux3 high warnings.
+        /// Bits 0-3: custom (vendor), Aux1, Aux2 and Aux3 high warnings; the low warnings likewise.
         /// </summary>
-        public int VendorSpecificAlarms2Flags;
+        public int VendorSpecificAlarms2Flags, VendorSpecificAlarms2LowFlags;
         /// <summary>
         /// Aux1, Aux2 and Aux3 high alarms (bytes 10 and 11), 1 when set.
         /// </summary>
@@ -144,7 +144,7 @@ namespace QSFP_DD_Host
         /// <summary>
         /// Decodes the aux and custom monitor flags (byte 10: Aux1 bits 0-3, Aux2 bits 4-7; byte
         /// 11: Aux3 bits 0-3, custom bits 4-7; each HA, LA, HW, LW) into ValidationCheck110, 132,
-        /// 133 and VendorSpecificAlarms2Flags.
+        /// 133, VendorSpecificAlarms2Flags and VendorSpecificAlarms2LowFlags.
         /// </summary>
         public void ReadAlarmsChannelMonitor()
         {
@@ -153,6 +153,7 @@ namespace QSFP_DD_Host
             ValidationCheck132 = aux >> 4 & 1;
             ValidationCheck133 = aux >> 8 & 1;
             VendorSpecificAlarms2Flags = (aux >> 14 & 1) | (aux >> 2 & 1) << 1 | (aux >> 6 & 1) << 2 | (aux >> 10 & 1) << 3;
+            VendorSpecificAlarms2LowFlags = (aux >> 15 & 1) | (aux >> 3 & 1) << 1 | (aux >> 7 & 1) << 2 | (aux >> 11 & 1) << 3;
         }
 
         /// <summary>

@@ -191,8 +191,8 @@ namespace QSFP_DD_Host
             return this.tempReadString;
         }
         /// <summary>
-        /// Convert.ToInt32 throws a FormatException on text that is not a decimal number, so only
-        /// empty text returns false without an exception.
+        /// Empty text and text that is not a decimal number return false, as an address outside
+        /// 0 to 255 does.
         /// </summary>
         public bool VerifyAddress(ref string textEntry)
         {
@@ -201,8 +201,7 @@ namespace QSFP_DD_Host
             if (textEntry.Length < 1)
                 return false;
 
-            addressInt = Convert.ToInt32(textEntry);
-            if (addressInt < 0 || addressInt > 255)
+            if (!Int32.TryParse(textEntry, out addressInt) || addressInt < 0 || addressInt > 255)
             {
                 return false;
             }
@@ -228,14 +227,14 @@ namespace QSFP_DD_Host
             return str;
         }
         /// <summary>
-        /// Every character outside '0' (48) to 'f' (102) becomes '0'. Replace changes all copies of
-        /// that character in the string, not only the one at index i.
+        /// Every character that is not a hex digit (0-9, A-F, a-f) becomes '0'. Replace changes all
+        /// copies of that character in the string, not only the one at index i.
         /// </summary>
         public string HexString(string str)
         {
             for (int i = 0; i < str.Length; i++)
             {
-                if (str[i] < 48 || str[i] > 102)
+                if (!Uri.IsHexDigit(str[i]))
                 {
                     str = str.Replace(str[i], (char)48);
                 }

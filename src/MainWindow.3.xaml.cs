@@ -334,8 +334,10 @@ namespace QSFP_DD_Host
 
         private void btn_setPageNum_Click(object sender, RoutedEventArgs e)
         {
-            // The page number is decimal. Text that is not a number in 0-255 makes ToByte throw.
-            MemPage = System.Convert.ToByte(tbox_pageNum.Text);
+            // The page number is decimal. Text that is not a number in 0-255 keeps the page.
+            byte page;
+            if (byte.TryParse(tbox_pageNum.Text, out page)) MemPage = page;
+            else MessageBox.Show("Error: Page Required (0 to 255)");
 
         }
 
@@ -388,9 +390,9 @@ namespace QSFP_DD_Host
             byte write = 0;
             PauseMonitor();
             string bad = tb_ByteAddressDecimal.Text;
-            // At least two characters are required, and only the first two are written. "1A3", for
+            // At least two hex digits are required, and only the first two are written. "1A3", for
             // example, writes 0x1A.
-            if (tb_SingleByteHexadecimal.Text.Length > 1)
+            if (tb_SingleByteHexadecimal.Text.Length > 1 && Uri.IsHexDigit(tb_SingleByteHexadecimal.Text[0]) && Uri.IsHexDigit(tb_SingleByteHexadecimal.Text[1]))
             {
                 bool addressIsGood;
                 addressIsGood = msaManager.VerifyAddress(ref bad);
@@ -497,9 +499,9 @@ namespace QSFP_DD_Host
             }
             else
             {
-                // Every ".csv" in the chosen path is removed and a single one is appended, so
-                // "log.csv" stays "log.csv" and "log" becomes "log.csv".
-                fMultiByte = new FileStream(dlg.FileName.Replace(".csv", "") + ".csv", FileMode.Create, FileAccess.Write, FileShare.ReadWrite);
+                // Every ".csv" in the chosen file name is removed and a single one is appended, so
+                // "log.csv" stays "log.csv" and "log" becomes "log.csv"; the folder is kept.
+                fMultiByte = new FileStream(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(dlg.FileName), System.IO.Path.GetFileName(dlg.FileName).Replace(".csv", "") + ".csv"), FileMode.Create, FileAccess.Write, FileShare.ReadWrite);
                 sMultiByte = new StreamWriter(fMultiByte, System.Text.Encoding.ASCII);
                 // The file has three header lines before the data rows: time, title and column
                 // names.
@@ -607,14 +609,23 @@ namespace QSFP_DD_Host
                 lb_DisplayStatus.Items.Add("Please Connect to the device");
                 return;
             }
+            // Every row's hex cell must hold a byte; a row that does not is shown before anything
+            // is written.
+            byte value;
+            for (int i = 0; i < 640; i++)
+            {
+                if (!byte.TryParse(msaTable.Rows[i][1].ToString(), System.Globalization.NumberStyles.HexNumber, null, out value))
+                {
+                    MessageBox.Show("Error: Invalid Hex Value at " + msaTable.Rows[i][0]);
+                    return;
+                }
+            }
             PauseMonitor();
             
             for (int i = 0; i < 640; i++)
             {
                 //set dev id if > 0  
                 if ((i % 128) == 0 && (i != 0)) { msaManager.I2CWrite(0x7f, (byte)((i / 128) - 1)); }
-                // Every row's hex cell must parse as a byte, otherwise Parse throws partway
-                // through the write.
                 msaManager.I2CWrite((byte)((i < 128) ? i : ((i % 128) + 0x80)), byte.Parse(msaTable.Rows[i][1].ToString(), System.Globalization.NumberStyles.HexNumber));
             }
             ResumeMonitor();
@@ -648,9 +659,10 @@ namespace QSFP_DD_Host
             // Exactly 640 data rows are expected, one for each table row, in address order.
             for (int i = 0; i < 640; i++)
             {
-                lineString = sr.ReadLine().Split(',');
+                // A missing line or field leaves the hex cell empty, which fails the check below.
+                lineString = (sr.ReadLine() ?? "").Split(',');
                 //check for valid hex format
-                msaTable.Rows[j][1] = lineString[1].Remove(0, 2);
+                msaTable.Rows[j][1] = lineString.Length > 1 && lineString[1].Length > 1 ? lineString[1].Remove(0, 2) : "";
                 if (!int.TryParse(msaTable.Rows[j][1].ToString(),
                                     System.Globalization.NumberStyles.HexNumber,
                                     provider,
@@ -694,7 +706,7 @@ namespace QSFP_DD_Host
                 return;
             }
 
-            fGrid = new FileStream(dlg.FileName.Replace(".csv", "") + ".csv", FileMode.Create, FileAccess.Write, FileShare.ReadWrite);
+            fGrid = new FileStream(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(dlg.FileName), System.IO.Path.GetFileName(dlg.FileName).Replace(".csv", "") + ".csv"), FileMode.Create, FileAccess.Write, FileShare.ReadWrite);
             sGrid = new StreamWriter(fGrid, System.Text.Encoding.ASCII);
             sGrid.WriteLine(System.DateTime.Now);
             sGrid.WriteLine("QSFP passive host: MSA");

@@ -736,23 +736,24 @@ namespace QSFP_DD_Host
         /// Sets the lane 0 amplitude selection. It first writes 16 to 0x7F and writes 0x91, then
         /// does a read-modify-write of register 0xAA. Only indexes 0-3 are handled; a SelectedIndex
         /// of -1 (nothing selected) or anything above 3 matches no case and leaves 0xAA unchanged.
-        /// Unlike the checkbox handlers, this one does not pause the monitor.
+        /// Like the checkbox handlers, this one pauses the monitor, which selects other pages.
         /// </summary>
         private void Rx_amp0_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             if (isRxAmpReadBack) return;
             int temp = 0; int RegVal = 0; int regwrite = 0;
+            PauseMonitor();
             // This write comes before every read and write below, so they all go to the register
             // set that 16 selects at 0x7F. Moving a ReadAddress above it would read from whatever
             // set was active before.
             msaManager.I2CWrite(0X7F, 16);
             temp = msaManager.ReadAddress(0X91, 0X00);
-            // Only the upper nibble survives from this read. The 0x91 write below sends regwrite
-            // rather than the merged RegVal.
+            // Only the upper nibble survives from this read; the 0x91 write below sends it merged
+            // with regwrite.
             temp = temp & 0xF0;
             regwrite = 0x01;
             RegVal = temp | regwrite;
-            msaManager.I2CWrite(0X91, regwrite);
+            msaManager.I2CWrite(0X91, RegVal);
 
             switch (Rx_amp0.SelectedIndex)
             {
@@ -791,24 +792,26 @@ namespace QSFP_DD_Host
                     msaManager.I2CWrite(0XAA, RegVal);
                     break;
             }
+            ResumeMonitor();
         }
 
         /// <summary>
         /// Sets the lane 1 amplitude selection. It shares register 0xAA with lane 0 but uses the
         /// other nibble, so the two handlers must keep complementary masks (0xF0 here against 0x0F
         /// there). Otherwise each write would clobber the other lane. The 0x92 write uses 0x03,
-        /// where the lane 0 handler writes 0x01 to 0x91.
+        /// where the lane 0 handler merges 0x01 into 0x91.
         /// </summary>
         private void Rx_amp1_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             if (isRxAmpReadBack) return;
             int temp = 0; int RegVal = 0; int regwrite = 0;
+            PauseMonitor();
             msaManager.I2CWrite(0X7F, 16);
             temp = msaManager.ReadAddress(0X92, 0X00);
             temp = temp & 0xF0;
             regwrite = 0x03;
             RegVal = temp | regwrite;
-            msaManager.I2CWrite(0X92, regwrite);
+            msaManager.I2CWrite(0X92, RegVal);
 
             switch (Rx_amp1.SelectedIndex)
             {
@@ -851,23 +854,25 @@ namespace QSFP_DD_Host
                     msaManager.I2CWrite(0XAA, RegVal);
                     break;
             }
+            ResumeMonitor();
         }
 
         /// <summary>
         /// Sets the lane 2 amplitude selection. It follows the same steps as lane 0 but on 0x93 and
-        /// 0xAB, and writes 0x05 to 0x93. Lane 2 owns the low nibble of 0xAB, and the 0xF0 mask
+        /// 0xAB, and merges 0x05 into 0x93. Lane 2 owns the low nibble of 0xAB, and the 0xF0 mask
         /// keeps the high nibble. Indexes outside 0-3 leave 0xAB unchanged.
         /// </summary>
         private void Rx_amp2_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             if (isRxAmpReadBack) return;
             int temp = 0; int RegVal = 0; int regwrite = 0;
+            PauseMonitor();
             msaManager.I2CWrite(0X7F, 16);
             temp = msaManager.ReadAddress(0X93, 0X00);
             temp = temp & 0xF0;
             regwrite = 0x05;
             RegVal = temp | regwrite;
-            msaManager.I2CWrite(0X93, regwrite);
+            msaManager.I2CWrite(0X93, RegVal);
 
             switch (Rx_amp2.SelectedIndex)
             {
@@ -905,6 +910,7 @@ namespace QSFP_DD_Host
                     msaManager.I2CWrite(0XAB, RegVal);
                     break;
             }
+            ResumeMonitor();
         }
 
     }

@@ -23,19 +23,19 @@ namespace QSFP_DD_Host
             int value_aftershift;
             int current_page = 0;
             
+            PauseMonitor();
             // Writing 0x10 to byte 127 selects page 16. Every read and write below uses page-16
             // addresses, so this must come first.
             msaManager.I2CWrite(127, 0x10);
 
-            // The masked value computed from byte 148 is not what gets written; the write below
-            // sends 0x07 as-is. Keep that in mind before changing the mask.
+            // The upper nibble read from byte 148 is kept; the write below merges 0x07 into it.
             readval = msaManager.ReadAddress(148, 0);
             readval &= 0xF0;
             current_page = 0x07;
             write_val = readval | current_page;
             // This goes out before the amplitude byte is touched. Moving it after the switch
             // changes the order the module sees.
-            msaManager.I2CWrite(148, current_page);
+            msaManager.I2CWrite(148, write_val);
 
 
             // SelectedIndex 0..3 becomes the high nibble of byte 171. Any other index, including
@@ -94,6 +94,7 @@ namespace QSFP_DD_Host
                     break;
 
             }
+            ResumeMonitor();
         }
 
         /// <summary>
@@ -109,15 +110,15 @@ namespace QSFP_DD_Host
             int current_page = 0;
 
 
+            PauseMonitor();
             msaManager.I2CWrite(127, 0x10);
 
             readval = msaManager.ReadAddress(149, 0);
             readval &= 0xF0;
-            // 0x09 is written to byte 149 unchanged. The masked read result is not used in the
-            // write.
+            // 0x09 is merged into the upper nibble read from byte 149.
             current_page = 0x09;
             write_val = readval | current_page;
-            msaManager.I2CWrite(149, current_page);
+            msaManager.I2CWrite(149, write_val);
 
 
             // Index 0..3 goes straight into the low nibble, with no shift. Other indices leave
@@ -169,6 +170,7 @@ namespace QSFP_DD_Host
                     break;
 
             }
+            ResumeMonitor();
         }
 
         /// <summary>
@@ -184,14 +186,15 @@ namespace QSFP_DD_Host
             int value_aftershift;
             int current_page = 0;
 
+            PauseMonitor();
             msaManager.I2CWrite(127, 0x10);
 
             readval = msaManager.ReadAddress(150, 0);
             readval &= 0xF0;
             current_page = 0x0B;
             write_val = readval | current_page;
-            // 0x0B is written to byte 150 as-is, ahead of the amplitude write.
-            msaManager.I2CWrite(150, current_page);
+            // 0x0B is merged into byte 150's upper nibble, ahead of the amplitude write.
+            msaManager.I2CWrite(150, write_val);
 
 
             switch (Rx_amp5.SelectedIndex)
@@ -244,6 +247,7 @@ namespace QSFP_DD_Host
                     break;
 
             }
+            ResumeMonitor();
 
         }
 
@@ -259,14 +263,15 @@ namespace QSFP_DD_Host
             int current_page = 0;
 
 
+            PauseMonitor();
             msaManager.I2CWrite(127, 0x10);
 
             readval = msaManager.ReadAddress(151, 0);
             readval &= 0xF0;
             current_page = 0x0D;
             write_val = readval | current_page;
-            // 0x0D is written to byte 151 unchanged, before the amplitude byte.
-            msaManager.I2CWrite(151, current_page);
+            // 0x0D is merged into byte 151's upper nibble, before the amplitude byte.
+            msaManager.I2CWrite(151, write_val);
 
 
             switch (Rx_amp6.SelectedIndex)
@@ -316,6 +321,7 @@ namespace QSFP_DD_Host
                     break;
 
             }
+            ResumeMonitor();
         }
 
         /// <summary>
@@ -330,14 +336,15 @@ namespace QSFP_DD_Host
             int value_aftershift;
             int current_page = 0;
 
+            PauseMonitor();
             msaManager.I2CWrite(127, 0x10);
 
             readval = msaManager.ReadAddress(152, 0);
             readval &= 0xF0;
             current_page = 0x0F;
             write_val = readval | current_page;
-            // 0x0F is written to byte 152 as-is.
-            msaManager.I2CWrite(152, current_page);
+            // 0x0F is merged into byte 152's upper nibble.
+            msaManager.I2CWrite(152, write_val);
 
 
             switch (Rx_amp7.SelectedIndex)
@@ -390,6 +397,7 @@ namespace QSFP_DD_Host
                     break;
 
             }
+            ResumeMonitor();
 
         }
 
@@ -416,9 +424,9 @@ namespace QSFP_DD_Host
 
                 // PauseMonitor and ResumeMonitor bracket all the bus traffic here. Keep any new
                 // reads between them so the page-16 selection below is the one in effect.
-                PauseMonitor();
 
-                msaManager.I2CWrite(127, 0x10);
+                PauseMonitor();
+            msaManager.I2CWrite(127, 0x10);
 
 
                 // Each read returns a one-byte array, and only data[0] is used. Every register
@@ -692,13 +700,12 @@ namespace QSFP_DD_Host
             {
                 int vcc_val = 0;
 
-                PauseMonitor();
-
                 if (rb_appinit.IsChecked == true)
                 {
                     // Page 16 is reselected inside each branch, so each write is preceded by its
                     // own page select.
-                    msaManager.I2CWrite(127, 0x10);
+                    PauseMonitor();
+            msaManager.I2CWrite(127, 0x10);
 
                     // 0xFF sets bits 0..7, one per lane, matching BIT0..BIT7 used by l1..l8.
                     vcc_val = 0xFF;
@@ -708,7 +715,8 @@ namespace QSFP_DD_Host
                 if (rb_appall.IsChecked == true)
                 {
 
-                    msaManager.I2CWrite(127, 0x10);
+                    PauseMonitor();
+            msaManager.I2CWrite(127, 0x10);
 
                     vcc_val = 0xFF;
                     msaManager.I2CWrite(0x90, vcc_val);
@@ -732,7 +740,6 @@ namespace QSFP_DD_Host
             }
             else
             {
-                PauseMonitor();
                 l1.Visibility = Visibility.Visible;
                 l2.Visibility = Visibility.Visible;
                 l3.Visibility = Visibility.Visible;
@@ -751,7 +758,6 @@ namespace QSFP_DD_Host
         /// </summary>
         private void l1_Click(object sender, RoutedEventArgs e)
         {
-            PauseMonitor();
             // Both radio checks run independently. The target register follows the radio state at
             // click time, not at the time the lanes were shown.
             if (rb_appinit.IsChecked == true)
@@ -765,7 +771,6 @@ namespace QSFP_DD_Host
 
         private void l2_Click(object sender, RoutedEventArgs e)
         {
-            PauseMonitor();
             if (rb_appinit.IsChecked == true)
                 msaManager.RxTxTempVccCheckBox(0x8F, BITS.BIT1, (bool)l2.IsChecked, 0x10);
 
@@ -776,7 +781,6 @@ namespace QSFP_DD_Host
 
         private void l3_Click(object sender, RoutedEventArgs e)
         {
-            PauseMonitor();
             if (rb_appinit.IsChecked == true)
                 msaManager.RxTxTempVccCheckBox(0x8F, BITS.BIT2, (bool)l3.IsChecked, 0x10);
 
@@ -787,7 +791,6 @@ namespace QSFP_DD_Host
 
         private void l4_Click(object sender, RoutedEventArgs e)
         {
-            PauseMonitor();
             if (rb_appinit.IsChecked == true)
                 msaManager.RxTxTempVccCheckBox(0x8F, BITS.BIT3, (bool)l4.IsChecked, 0x10);
 
@@ -798,7 +801,6 @@ namespace QSFP_DD_Host
 
         private void l5_Click(object sender, RoutedEventArgs e)
         {
-            PauseMonitor();
             if (rb_appinit.IsChecked == true)
                 msaManager.RxTxTempVccCheckBox(0x8F, BITS.BIT4, (bool)l5.IsChecked, 0x10);
 
@@ -809,7 +811,6 @@ namespace QSFP_DD_Host
 
         private void l6_Click(object sender, RoutedEventArgs e)
         {
-            PauseMonitor();
             if (rb_appinit.IsChecked == true)
                 msaManager.RxTxTempVccCheckBox(0x8F, BITS.BIT5, (bool)l6.IsChecked, 0x10);
 
@@ -820,7 +821,6 @@ namespace QSFP_DD_Host
 
         private void l7_Click(object sender, RoutedEventArgs e)
         {
-            PauseMonitor();
             if (rb_appinit.IsChecked == true)
                 msaManager.RxTxTempVccCheckBox(0x8F, BITS.BIT6, (bool)l7.IsChecked, 0x10);
 
@@ -831,7 +831,6 @@ namespace QSFP_DD_Host
 
         private void l8_Click(object sender, RoutedEventArgs e)
         {
-            PauseMonitor();
             if (rb_appinit.IsChecked == true)
                 msaManager.RxTxTempVccCheckBox(0x8F, BITS.BIT7, (bool)l8.IsChecked, 0x10);
 

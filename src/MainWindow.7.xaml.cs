@@ -639,7 +639,8 @@ namespace QSFP_DD_Host
         /// <summary>
         /// Writes one lane's equalisation to page 16, which is selected through byte 127. Each pair
         /// of lanes shares one byte: even lanes take the low nibble and odd lanes the high nibble,
-        /// so the other lane's nibble is read back and kept.
+        /// so the other lane's nibble is read back and kept. The monitor, which selects other
+        /// pages, is paused for the writes.
         /// </summary>
         private void s_equ_PreviewMouseLeftButtonUp(object sender, System.Windows.Input.MouseButtonEventArgs e)
         {
@@ -650,17 +651,18 @@ namespace QSFP_DD_Host
             // The slider value is written as a nibble and is assumed to lie between 0 and 15; a
             // larger value would spill into the neighbouring lane's bits.
             int toWrite = (int)curSlider.Value;
+            PauseMonitor();
             msaManager.I2CWrite(127, 16);
             switch (curSlider.Name)
             {
                 case "s_equ0":
-                    // Before the value is written, a per-lane byte from 0x91 to 0x98 is written
-                    // with a fixed odd code: 1, 3, 5 ... 0xF for lanes 0 to 7.
+                    // Before the value is written, a per-lane byte from 0x91 to 0x98 gets a fixed
+                    // odd code, 1, 3, 5 ... 0xF for lanes 0 to 7, under its kept upper nibble.
                     intTemp = msaManager.ReadAddress(0x91, 0);
                     intTemp &= 0xF0;
                     intVal = 0x1;
                     intOut = intTemp | intVal;
-                    msaManager.I2CWrite(0x91, intVal);
+                    msaManager.I2CWrite(0x91, intOut);
                     intTemp = msaManager.ReadAddress(0x9c, 0);
                     intTemp &= 0xF0;
                     intOut = intTemp | toWrite;
@@ -671,7 +673,7 @@ namespace QSFP_DD_Host
                     intTemp &= 0xF0;
                     intVal = 0x3;
                     intOut = intTemp | intVal;
-                    msaManager.I2CWrite(0x92, intVal);
+                    msaManager.I2CWrite(0x92, intOut);
                     intTemp = msaManager.ReadAddress(0x9c, 0);
                     // Odd lanes shift the value into the high nibble, so a slider value of 5
                     // becomes 0x50 and is merged with the low nibble read from 0x9C.
@@ -685,7 +687,7 @@ namespace QSFP_DD_Host
                     intTemp &= 0xF0;
                     intVal = 0x5;
                     intOut = intTemp | intVal;
-                    msaManager.I2CWrite(0x93, intVal);
+                    msaManager.I2CWrite(0x93, intOut);
                     intTemp = msaManager.ReadAddress(0x9D, 0);
                     intTemp &= 0xF0;
                     intOut = intTemp | toWrite;
@@ -696,7 +698,7 @@ namespace QSFP_DD_Host
                     intTemp &= 0xF0;
                     intVal = 0x7;
                     intOut = intTemp | intVal;
-                    msaManager.I2CWrite(0x94, intVal);
+                    msaManager.I2CWrite(0x94, intOut);
                     intTemp = msaManager.ReadAddress(0x9D, 0);
                     toWrite <<= 4;
                     intTemp &= 0x0F;
@@ -708,7 +710,7 @@ namespace QSFP_DD_Host
                     intTemp &= 0xF0;
                     intVal = 0x9;
                     intOut = intTemp | intVal;
-                    msaManager.I2CWrite(0x95, intVal);
+                    msaManager.I2CWrite(0x95, intOut);
                     intTemp = msaManager.ReadAddress(0x9E, 0);
                     intTemp &= 0xF0;
                     intOut = intTemp | toWrite;
@@ -719,7 +721,7 @@ namespace QSFP_DD_Host
                     intTemp &= 0xF0;
                     intVal = 0xB;
                     intOut = intTemp | intVal;
-                    msaManager.I2CWrite(0x96, intVal);
+                    msaManager.I2CWrite(0x96, intOut);
                     intTemp = msaManager.ReadAddress(0x9E, 0);
                     toWrite <<= 4;
                     intTemp &= 0x0F;
@@ -731,7 +733,7 @@ namespace QSFP_DD_Host
                     intTemp &= 0xF0;
                     intVal = 0xD;
                     intOut = intTemp | intVal;
-                    msaManager.I2CWrite(0x97, intVal);
+                    msaManager.I2CWrite(0x97, intOut);
                     intTemp = msaManager.ReadAddress(0x9F, 0);
                     intTemp &= 0xF0;
                     intOut = intTemp | toWrite;
@@ -742,7 +744,7 @@ namespace QSFP_DD_Host
                     intTemp &= 0xF0;
                     intVal = 0xF;
                     intOut = intTemp | intVal;
-                    msaManager.I2CWrite(0x98, intVal);
+                    msaManager.I2CWrite(0x98, intOut);
                     intTemp = msaManager.ReadAddress(0x9F, 0);
                     toWrite <<= 4;
                     intTemp &= 0x0F;
@@ -750,11 +752,12 @@ namespace QSFP_DD_Host
                     msaManager.I2CWrite(0x9F, intOut);
                     break;
             }
+            ResumeMonitor();
         }
 
         /// <summary>
         /// Pre-emphasis follows the equalisation layout, but uses bytes 0xA2 to 0xA5 as the nibble
-        /// pairs. Errors are swallowed, and the monitor is not paused here.
+        /// pairs. Errors are swallowed; the monitor is paused for the writes, as in s_equ.
         /// </summary>
         private void s_pre_PreviewMouseLeftButtonUp(object sender, System.Windows.Input.MouseButtonEventArgs e)
         {
@@ -765,6 +768,7 @@ namespace QSFP_DD_Host
                 int intTemp = 0;
                 int intVal = 0;
                 int toWrite = (int)curSlider.Value;
+                PauseMonitor();
                 msaManager.I2CWrite(127, 16);
                 switch (curSlider.Name)
                 {
@@ -773,7 +777,7 @@ namespace QSFP_DD_Host
                         intTemp &= 0xF0;
                         intVal = 0x1;
                         intOut = intTemp | intVal;
-                        msaManager.I2CWrite(0x91, intVal);
+                        msaManager.I2CWrite(0x91, intOut);
                         intTemp = msaManager.ReadAddress(0xA2, 0);
                         intTemp &= 0xF0;
                         intOut = intTemp | toWrite;
@@ -784,7 +788,7 @@ namespace QSFP_DD_Host
                         intTemp &= 0xF0;
                         intVal = 0x3;
                         intOut = intTemp | intVal;
-                        msaManager.I2CWrite(0x92, intVal);
+                        msaManager.I2CWrite(0x92, intOut);
                         intTemp = msaManager.ReadAddress(0xA2, 0);
                         toWrite <<= 4;
                         intTemp &= 0x0F;
@@ -796,7 +800,7 @@ namespace QSFP_DD_Host
                         intTemp &= 0xF0;
                         intVal = 0x5;
                         intOut = intTemp | intVal;
-                        msaManager.I2CWrite(0x93, intVal);
+                        msaManager.I2CWrite(0x93, intOut);
                         intTemp = msaManager.ReadAddress(0xA3, 0);
                         intTemp &= 0xF0;
                         intOut = intTemp | toWrite;
@@ -807,7 +811,7 @@ namespace QSFP_DD_Host
                         intTemp &= 0xF0;
                         intVal = 0x7;
                         intOut = intTemp | intVal;
-                        msaManager.I2CWrite(0x94, intVal);
+                        msaManager.I2CWrite(0x94, intOut);
                         intTemp = msaManager.ReadAddress(0xA3, 0);
                         toWrite <<= 4;
                         intTemp &= 0x0F;
@@ -819,7 +823,7 @@ namespace QSFP_DD_Host
                         intTemp &= 0xF0;
                         intVal = 0x9;
                         intOut = intTemp | intVal;
-                        msaManager.I2CWrite(0x95, intVal);
+                        msaManager.I2CWrite(0x95, intOut);
                         intTemp = msaManager.ReadAddress(0xA4, 0);
                         intTemp &= 0xF0;
                         intOut = intTemp | toWrite;
@@ -830,7 +834,7 @@ namespace QSFP_DD_Host
                         intTemp &= 0xF0;
                         intVal = 0xB;
                         intOut = intTemp | intVal;
-                        msaManager.I2CWrite(0x96, intVal);
+                        msaManager.I2CWrite(0x96, intOut);
                         intTemp = msaManager.ReadAddress(0xA4, 0);
                         toWrite <<= 4;
                         intTemp &= 0x0F;
@@ -842,7 +846,7 @@ namespace QSFP_DD_Host
                         intTemp &= 0xF0;
                         intVal = 0xD;
                         intOut = intTemp | intVal;
-                        msaManager.I2CWrite(0x97, intVal);
+                        msaManager.I2CWrite(0x97, intOut);
                         intTemp = msaManager.ReadAddress(0xA5, 0);
                         intTemp &= 0xF0;
                         intOut = intTemp | toWrite;
@@ -853,7 +857,7 @@ namespace QSFP_DD_Host
                         intTemp &= 0xF0;
                         intVal = 0xF;
                         intOut = intTemp | intVal;
-                        msaManager.I2CWrite(0x98, intVal);
+                        msaManager.I2CWrite(0x98, intOut);
                         intTemp = msaManager.ReadAddress(0xA5, 0);
                         toWrite <<= 4;
                         intTemp &= 0x0F;
@@ -861,9 +865,11 @@ namespace QSFP_DD_Host
                         msaManager.I2CWrite(0xA5, intOut);
                         break;
                 }
+                ResumeMonitor();
             }
             catch (Exception)
             {
+                ResumeMonitor();
             }
         }
 
@@ -915,7 +921,7 @@ namespace QSFP_DD_Host
 
         /// <summary>
         /// Maps the three radio buttons to power modes 0, 1 and 2. On an exception the monitor is
-        /// not resumed.
+        /// resumed too.
         /// </summary>
         private void rb_Click(object sender, RoutedEventArgs e)
         {
@@ -939,6 +945,7 @@ namespace QSFP_DD_Host
             }
             catch (Exception)
             {
+                ResumeMonitor();
             }
         }
         #region Monitor Options

@@ -76,11 +76,12 @@ namespace QSFP_DD_Host
             // Exactly 128 data rows are read, one for each upper-page address 128..255.
             for (int i = 0; i < 128; i++)
             {
-                column = sr.ReadLine().Split(',');
+                column = (sr.ReadLine() ?? "").Split(',');
 
                 // The hex column is stored with a "0x" prefix, which is stripped here. For
-                // example, "0x1F" becomes "1F".
-                msaTable2.Rows[count][1] = column[1].Remove(0, 2);
+                // example, "0x1F" becomes "1F". A missing line or field leaves the cell empty,
+                // which fails the check below.
+                msaTable2.Rows[count][1] = column.Length > 1 && column[1].Length > 1 ? column[1].Remove(0, 2) : "";
                 if (!Int32.TryParse(msaTable2.Rows[count][1].ToString(), System.Globalization.NumberStyles.HexNumber, provider, out j))
                 {
                     MessageBox.Show("Invalid File format.", "Error", MessageBoxButton.OK, MessageBoxImage.Error);
@@ -108,6 +109,17 @@ namespace QSFP_DD_Host
                 lb_DisplayStatus.Items.Add("Please Connect to the device");
                 return;
             }
+            // Every row's hex cell must hold a byte; a row that does not is shown before anything
+            // is written.
+            byte value;
+            for (int i = 0; i < 128; i++)
+            {
+                if (!Byte.TryParse(msaTable2.Rows[i][1].ToString(), System.Globalization.NumberStyles.HexNumber, null, out value))
+                {
+                    MessageBox.Show("Error: Invalid Hex Value at " + msaTable2.Rows[i][0]);
+                    return;
+                }
+            }
             PauseMonitor();
 
             for (int i = 0; i < 128; i++)
@@ -128,9 +140,9 @@ namespace QSFP_DD_Host
             dlg.DefaultExt = ".csv";
             dlg.Filter = "Comma Separated Values (.csv)|*.csv";
             if (dlg.ShowDialog() == System.Windows.Forms.DialogResult.Cancel) return;
-            // Any ".csv" is removed and then one is appended, so "dump.csv" and "dump" both give
-            // "dump.csv".
-            fGrid = new FileStream(dlg.FileName.Replace(".csv", "") + ".csv", FileMode.Create, FileAccess.Write, FileShare.ReadWrite);
+            // Any ".csv" in the file name is removed and then one is appended, so "dump.csv" and
+            // "dump" both give "dump.csv"; the folder is kept.
+            fGrid = new FileStream(Path.Combine(Path.GetDirectoryName(dlg.FileName), Path.GetFileName(dlg.FileName).Replace(".csv", "") + ".csv"), FileMode.Create, FileAccess.Write, FileShare.ReadWrite);
             sGrid = new StreamWriter(fGrid, Encoding.ASCII);
             sGrid.WriteLine(DateTime.Now);
             sGrid.WriteLine("QSFP passive host: MSA");
@@ -194,7 +206,10 @@ namespace QSFP_DD_Host
                     ResumeMonitor();
                 }
             }
-            catch (Exception) {}
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "QDD_Host", MessageBoxButton.OK, MessageBoxImage.Asterisk);
+            }
 
         }
 
@@ -208,9 +223,15 @@ namespace QSFP_DD_Host
 
         private void Button_Click(object sender, RoutedEventArgs e)
         {
+            double amp;
+            int freq;
+            // Text that is not a number is refused before the monitor is paused.
+            if (!Double.TryParse(ampVal.Text, out amp) || !Int32.TryParse(ampVal_Copy.Text, out freq))
+            {
+                MessageBox.Show("Please enter numbers for the amplitude and the frequency", "QDD_Host", MessageBoxButton.OK, MessageBoxImage.Asterisk);
+                return;
+            }
             PauseMonitor();
-            double amp = Convert.ToDouble(ampVal.Text);
-            int freq = Convert.ToInt32(ampVal_Copy.Text);
             // The frequency must be between 1 and 12499999. Outside that range neither the
             // frequency nor the amplitude is sent.
             if (freq > 0 && freq < 12500000)

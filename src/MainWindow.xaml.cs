@@ -513,13 +513,12 @@ namespace QSFP_DD_Host
                             tb_ByteAddressDecimal.Text = "" + 16;
 
                         }
-                        else if (tb_ByteAddressDecimal.Text != "" && tbox_pageNum.Text == "ff")
+                        else if (Int32.TryParse(tb_ByteAddressDecimal.Text, out int address) && tbox_pageNum.Text == "ff")
                         {
-                            // Convert.ToInt32 throws on text that is not a decimal integer. In
-                            // this loop the try covers only the HostCMDGetFlat call, so such an
-                            // exception leaves the method.
-                            tb_SingleByteMEmoryContentbinary.Text = "" + fwinfo.ReadByteFromFlatMemory(Convert.ToInt32(tb_ByteAddressDecimal.Text));
-                            tb_SingleByteHexadecimal.Text = "0x" + fwinfo.ReadByteFromFlatMemory(Convert.ToInt32(tb_ByteAddressDecimal.Text)).ToString("X");
+                            // Text that is not a decimal integer takes neither branch: in this
+                            // loop the try covers only the HostCMDGetFlat call.
+                            tb_SingleByteMEmoryContentbinary.Text = "" + fwinfo.ReadByteFromFlatMemory(address);
+                            tb_SingleByteHexadecimal.Text = "0x" + fwinfo.ReadByteFromFlatMemory(address).ToString("X");
                         }
 
                         this.UpdateGridViewFlatMemory(0);
@@ -568,6 +567,7 @@ namespace QSFP_DD_Host
                     int VDlint = 0;
 
                     VDhint = fwinfo.VendorSpecificAlarms2Flags;
+                    VDlint = fwinfo.VendorSpecificAlarms2LowFlags;
 
 
                     // This loop leaves VDhint at one plus the index of the lowest set bit of the
@@ -628,26 +628,26 @@ namespace QSFP_DD_Host
                     }
                     lbl_192.Content = "" + HDINT.ToString("X2");
 
-                    if ((fwinfo.FlatMemory[0x55 + 128] & ((0x01) << 1)) == 0x01) elps_Txsqu.Fill = Ellipse_On; else elps_Txsqu.Fill = Ellipse_Off;
-                    if ((fwinfo.FlatMemory[0x55 + 128] & ((0x01) << 2)) == 0x01) elps_squDis.Fill = Ellipse_On; else elps_squDis.Fill = Ellipse_Off;
-                    if ((fwinfo.FlatMemory[0x55 + 128] & ((0x01) << 4)) == 0x01) elps_TxBias.Fill = Ellipse_On; else elps_TxBias.Fill = Ellipse_Off;
-                    if ((fwinfo.FlatMemory[0x5c + 128] & ((0x01) << 3)) == 0x01) elps_TxPol.Fill = Ellipse_On; else elps_TxPol.Fill = Ellipse_Off;
-                    if ((fwinfo.FlatMemory[0x5c + 128] & ((0x01) << 2)) == 0x01) elps_RxSquDis.Fill = Ellipse_On; else elps_RxSquDis.Fill = Ellipse_Off;
-                    if ((fwinfo.FlatMemory[0x5c + 128] & ((0x01) << 1)) == 0x01) elps_Rxpol.Fill = Ellipse_On; else elps_Rxpol.Fill = Ellipse_Off;
+                    if ((fwinfo.FlatMemory[0x55 + 128] & ((0x01) << 1)) > 0) elps_Txsqu.Fill = Ellipse_On; else elps_Txsqu.Fill = Ellipse_Off;
+                    if ((fwinfo.FlatMemory[0x55 + 128] & ((0x01) << 2)) > 0) elps_squDis.Fill = Ellipse_On; else elps_squDis.Fill = Ellipse_Off;
+                    if ((fwinfo.FlatMemory[0x55 + 128] & ((0x01) << 4)) > 0) elps_TxBias.Fill = Ellipse_On; else elps_TxBias.Fill = Ellipse_Off;
+                    if ((fwinfo.FlatMemory[0x5c + 128] & ((0x01) << 3)) > 0) elps_TxPol.Fill = Ellipse_On; else elps_TxPol.Fill = Ellipse_Off;
+                    if ((fwinfo.FlatMemory[0x5c + 128] & ((0x01) << 2)) > 0) elps_RxSquDis.Fill = Ellipse_On; else elps_RxSquDis.Fill = Ellipse_Off;
+                    if ((fwinfo.FlatMemory[0x5c + 128] & ((0x01) << 1)) > 0) elps_Rxpol.Fill = Ellipse_On; else elps_Rxpol.Fill = Ellipse_Off;
                     if ((fwinfo.FlatMemory[0x5c + 128] & ((0x01) << 0)) == 0x01) elps_RxCDRLOL.Fill = Ellipse_On; else elps_RxCDRLOL.Fill = Ellipse_Off;
 
-                    if ((fwinfo.FlatMemory[0x54 + 128] & ((0x01) << 3)) == 0x01) elps_TxEqu.Fill = Ellipse_On; else elps_TxEqu.Fill = Ellipse_Off;
-                    if ((fwinfo.FlatMemory[0x54 + 128] & ((0x01) << 4)) == 0x01) elps_TxLOS.Fill = Ellipse_On; else elps_TxLOS.Fill = Ellipse_Off;
-                    if ((fwinfo.FlatMemory[0x54 + 128] & ((0x01) << 5)) == 0x01) elps_TxCDRB.Fill = Ellipse_On; else elps_TxCDRB.Fill = Ellipse_Off;
-                    if ((fwinfo.FlatMemory[0x54 + 128] & ((0x01) << 6)) == 0x01) elps_TxCDR.Fill = Ellipse_On; else elps_TxCDR.Fill = Ellipse_Off;
-                    if ((fwinfo.FlatMemory[0x55 + 128] & ((0x01) << 6)) == 0x01) elps_TxAdp.Fill = Ellipse_On; else elps_TxAdp.Fill = Ellipse_Off;
-                    if ((fwinfo.FlatMemory[0x56 + 128] & ((0x01) << 2)) == 0x01) elps_RxLOS.Fill = Ellipse_On; else elps_RxLOS.Fill = Ellipse_Off;
-                    if ((fwinfo.FlatMemory[0x56 + 128] & ((0x01) << 3)) == 0x01) elps_RxCDRb.Fill = Ellipse_On; else elps_RxCDRb.Fill = Ellipse_Off;
-                    if ((fwinfo.FlatMemory[0x56 + 128] & ((0x01) << 4)) == 0x01) elps_RxCDR.Fill = Ellipse_On; else elps_RxCDR.Fill = Ellipse_Off;
-                    if ((fwinfo.FlatMemory[0x59 + 128] & ((0x01) << 3)) == 0x01) elps_RxoutAmp.Fill = Ellipse_On; else elps_RxoutAmp.Fill = Ellipse_Off;
+                    if ((fwinfo.FlatMemory[0x54 + 128] & ((0x01) << 3)) > 0) elps_TxEqu.Fill = Ellipse_On; else elps_TxEqu.Fill = Ellipse_Off;
+                    if ((fwinfo.FlatMemory[0x54 + 128] & ((0x01) << 4)) > 0) elps_TxLOS.Fill = Ellipse_On; else elps_TxLOS.Fill = Ellipse_Off;
+                    if ((fwinfo.FlatMemory[0x54 + 128] & ((0x01) << 5)) > 0) elps_TxCDRB.Fill = Ellipse_On; else elps_TxCDRB.Fill = Ellipse_Off;
+                    if ((fwinfo.FlatMemory[0x54 + 128] & ((0x01) << 6)) > 0) elps_TxCDR.Fill = Ellipse_On; else elps_TxCDR.Fill = Ellipse_Off;
+                    if ((fwinfo.FlatMemory[0x55 + 128] & ((0x01) << 6)) > 0) elps_TxAdp.Fill = Ellipse_On; else elps_TxAdp.Fill = Ellipse_Off;
+                    if ((fwinfo.FlatMemory[0x56 + 128] & ((0x01) << 2)) > 0) elps_RxLOS.Fill = Ellipse_On; else elps_RxLOS.Fill = Ellipse_Off;
+                    if ((fwinfo.FlatMemory[0x56 + 128] & ((0x01) << 3)) > 0) elps_RxCDRb.Fill = Ellipse_On; else elps_RxCDRb.Fill = Ellipse_Off;
+                    if ((fwinfo.FlatMemory[0x56 + 128] & ((0x01) << 4)) > 0) elps_RxCDR.Fill = Ellipse_On; else elps_RxCDR.Fill = Ellipse_Off;
+                    if ((fwinfo.FlatMemory[0x59 + 128] & ((0x01) << 3)) > 0) elps_RxoutAmp.Fill = Ellipse_On; else elps_RxoutAmp.Fill = Ellipse_Off;
 
-                    if ((fwinfo.FlatMemory[0x81] & ((0x01) << 1)) == 0x01) elps_Rxpwrmeas.Fill = Ellipse_On; else elps_Rxpwrmeas.Fill = Ellipse_Off;
-                    if ((fwinfo.FlatMemory[0x81] & ((0x01) << 2)) == 0x01) elps_squDis.Fill = Ellipse_On; else elps_squDis.Fill = Ellipse_Off;
+                    if ((fwinfo.FlatMemory[0x81] & ((0x01) << 1)) > 0) elps_Rxpwrmeas.Fill = Ellipse_On; else elps_Rxpwrmeas.Fill = Ellipse_Off;
+                    if ((fwinfo.FlatMemory[0x81] & ((0x01) << 2)) > 0) elps_squDis.Fill = Ellipse_On; else elps_squDis.Fill = Ellipse_Off;
 
 
                     // These writes come after the ones above and hit several of the same ellipses
@@ -1354,11 +1354,11 @@ namespace QSFP_DD_Host
                     if ((((fwinfo.Aux2AlarmsLowFlagsMasked) & 0xFF) & (1 << rdcnt)) > 0) fwinfo.ValidationCheckVL2 = 1; else fwinfo.ValidationCheckVL2 = 0;
                     if ((((fwinfo.Aux3AlarmsLowFlagsMasked) & 0xFF) & (1 << rdcnt)) > 0) fwinfo.ValidationCheckVL3 = 1; else fwinfo.ValidationCheckVL3 = 0;
 
-                    if ((((fwinfo.VendorSpecificAlarms2FlagsMasked) & 0xFF) & ((1 << ((fwinfo.LowerMemoryMap[130]) & 0x0F)))) > 0) fwinfo.ValidationCheckVDL = 1; else fwinfo.ValidationCheckVDL = 0;
+                    if ((((fwinfo.VendorSpecificAlarms2FlagsMaskedLow) & 0xFF) & ((1 << ((fwinfo.LowerMemoryMap[130]) & 0x0F)))) > 0) fwinfo.ValidationCheckVDL = 1; else fwinfo.ValidationCheckVDL = 0;
 
 
                     ///now the interrupts
-                    fwinfo.FlagTxLOSPresentInt = ((fwinfo.ChannelMonitorValues[0x2a] & 0x1) | (fwinfo.ChannelMonitorValues[0x2a] >> 1 & 0x1)) |
+                    fwinfo.FlagTxLOSPresentInt = ((fwinfo.ChannelMonitorValues[0x2a] & 0x1) | (fwinfo.ChannelMonitorValues[0x2a] >> 1 & 0x1) << 1) |
                                                  ((fwinfo.ChannelMonitorValues[0x2b] & 0x1) << 2 |
                                                  (fwinfo.ChannelMonitorValues[0x2b] >> 1 & 0x1) << 3) |
                                                  ((fwinfo.ChannelMonitorValues[0x2c] & 0x1) << 4 |
@@ -1366,12 +1366,12 @@ namespace QSFP_DD_Host
                                                  ((fwinfo.ChannelMonitorValues[0x2d] & 0x1) << 6 |
                                                  (fwinfo.ChannelMonitorValues[0x2d] >> 1 & 0x1) << 7);
 
-                    // With the TxLOS value just above, bits 0 and 1 of byte 0x2a both land in
-                    // result bit 0, while bytes 0x2b..0x2d fill the bit pairs 2-3, 4-5 and 6-7.
-                    // Example: TxLOS with 0x2a = 0x02 and 0x2b = 0x01 gives 0x05. TxLOL does the
-                    // same with bits 2 and 3. None of these values depends on rdcnt, so every lane
+                    // With the TxLOS value just above, bits 0 and 1 of bytes 0x2a..0x2d fill the
+                    // result bit pairs 0-1, 2-3, 4-5 and 6-7. Example: TxLOS with 0x2a = 0x02 and
+                    // 0x2b = 0x01 gives 0x06. TxLOL does the same with bits 2 and 3. None of these
+                    // values depends on rdcnt, so every lane
                     // pass computes the same result.
-                    fwinfo.FlagTxLOLInt = (((fwinfo.ChannelMonitorValues[0x2a] >> 2) & 0x1) | (fwinfo.ChannelMonitorValues[0x2a] >> 3 & 0x1)) |
+                    fwinfo.FlagTxLOLInt = (((fwinfo.ChannelMonitorValues[0x2a] >> 2) & 0x1) | (fwinfo.ChannelMonitorValues[0x2a] >> 3 & 0x1) << 1) |
                                           ((((fwinfo.ChannelMonitorValues[0x2b] >> 2) & 0x1) << 2) |
                                           (fwinfo.ChannelMonitorValues[0x2b] >> 3 & 0x1) << 3) |
                                           (((fwinfo.ChannelMonitorValues[0x2c] >> 2) & 0x1) << 4) |
@@ -1421,7 +1421,7 @@ namespace QSFP_DD_Host
                 {
                     if (enableMonitor[i])
                     {
-                        strwrite = strwrite + "Vendor-specific High Alarm (Flag)";
+                        strwrite = strwrite + "Vendor-specific High Alarm (Flag), ";
                     }
 
                 }
@@ -1430,7 +1430,7 @@ namespace QSFP_DD_Host
                 {
                     if (enableMonitor[i])
                     {
-                        strwrite = strwrite + "Vendor-specific High Warning (Flag)";
+                        strwrite = strwrite + "Vendor-specific High Warning (Flag), ";
                     }
                 }
 
@@ -1438,7 +1438,7 @@ namespace QSFP_DD_Host
                 {
                     if (enableMonitor[i])
                     {
-                        strwrite = strwrite + "Vendor-specific High Alarm (MSA Defined) (Flag)";
+                        strwrite = strwrite + "Vendor-specific High Alarm (MSA Defined) (Flag), ";
                     }
                 }
 
@@ -1446,7 +1446,7 @@ namespace QSFP_DD_Host
                 {
                     if (enableMonitor[i])
                     {
-                        strwrite = strwrite + "Vendor-specific Low Alarm (MSA Defined) (Flag)";
+                        strwrite = strwrite + "Vendor-specific Low Alarm (MSA Defined) (Flag), ";
                     }
                 }
 
@@ -1454,7 +1454,7 @@ namespace QSFP_DD_Host
                 {
                     if (enableMonitor[i])
                     {
-                        strwrite = strwrite + "Vendor-specific Low Alarm (Flag)";
+                        strwrite = strwrite + "Vendor-specific Low Alarm (Flag), ";
                     }
                 }
             }
@@ -1643,7 +1643,7 @@ namespace QSFP_DD_Host
 
 
 
-                    if ((((fwinfo.VendorSpecificAlarms2FlagsMasked) & 0xFF) & ((1 << ((fwinfo.LowerMemoryMap[130]) & 0x0F)))) > 0)
+                    if ((((fwinfo.VendorSpecificAlarms2FlagsMaskedLow) & 0xFF) & ((1 << ((fwinfo.LowerMemoryMap[130]) & 0x0F)))) > 0)
                         fwinfo.ValidationCheckVLDV = 1;
                     else fwinfo.ValidationCheckVLDV = 0;
 
@@ -1671,7 +1671,7 @@ namespace QSFP_DD_Host
 
 
                     ///now the interrupts
-                    fwinfo.FlagTxLOSPresentInt = ((fwinfo.ChannelMonitorValues[0x2a] & 0x1) | (fwinfo.ChannelMonitorValues[0x2a] >> 1 & 0x1)) |
+                    fwinfo.FlagTxLOSPresentInt = ((fwinfo.ChannelMonitorValues[0x2a] & 0x1) | (fwinfo.ChannelMonitorValues[0x2a] >> 1 & 0x1) << 1) |
                                                  ((fwinfo.ChannelMonitorValues[0x2b] & 0x1) << 2 |
                                                  (fwinfo.ChannelMonitorValues[0x2b] >> 1 & 0x1) << 3) |
                                                  ((fwinfo.ChannelMonitorValues[0x2c] & 0x1) << 4 |
@@ -1680,7 +1680,7 @@ namespace QSFP_DD_Host
                                                  (fwinfo.ChannelMonitorValues[0x2d] >> 1 & 0x1) << 7);
 
                     fwinfo.FlagTxLOLInt = (((fwinfo.ChannelMonitorValues[0x2a] >> 2) & 0x1) |
-                                           (fwinfo.ChannelMonitorValues[0x2a] >> 3 & 0x1)) |
+                                           (fwinfo.ChannelMonitorValues[0x2a] >> 3 & 0x1) << 1) |
                                           ((((fwinfo.ChannelMonitorValues[0x2b] >> 2) & 0x1) << 2) |
                                            (fwinfo.ChannelMonitorValues[0x2b] >> 3 & 0x1) << 3) |
                                           (((fwinfo.ChannelMonitorValues[0x2c] >> 2) & 0x1) << 4) |
@@ -1726,7 +1726,7 @@ namespace QSFP_DD_Host
                 {
                     if (enableMonitor[i])
                     {
-                        strwrite = strwrite + "Vendor-specific High Alarm (Flag)";
+                        strwrite = strwrite + "Vendor-specific High Alarm (Flag), ";
                     }
                 }
 
@@ -1735,7 +1735,7 @@ namespace QSFP_DD_Host
                 {
                     if (enableMonitor[i])
                     {
-                        strwrite = strwrite + "Vendor-specific Low Alarm (Flag)";
+                        strwrite = strwrite + "Vendor-specific Low Alarm (Flag), ";
                     }
                 }
 
@@ -1744,7 +1744,7 @@ namespace QSFP_DD_Host
                 {
                     if (enableMonitor[i])
                     {
-                        strwrite = strwrite + "Vendor-specific High Warning (Flag)";
+                        strwrite = strwrite + "Vendor-specific High Warning (Flag), ";
                     }
                 }
 
@@ -1753,7 +1753,7 @@ namespace QSFP_DD_Host
                 {
                     if (enableMonitor[i])
                     {
-                        strwrite = strwrite + "Vendor-specific Low Warning (Flag)";
+                        strwrite = strwrite + "Vendor-specific Low Warning (Flag), ";
                     }
                 }
 
@@ -1761,7 +1761,7 @@ namespace QSFP_DD_Host
                 {
                     if (enableMonitor[i])
                     {
-                        strwrite = strwrite + "Vendor-specific High (MSA Defined) (Flag)";
+                        strwrite = strwrite + "Vendor-specific High (MSA Defined) (Flag), ";
                     }
                 }
 
@@ -1769,7 +1769,7 @@ namespace QSFP_DD_Host
                 {
                     if (enableMonitor[i])
                     {
-                        strwrite = strwrite + "Vendor-specific Low (MSA Defined) (Flag)";
+                        strwrite = strwrite + "Vendor-specific Low (MSA Defined) (Flag), ";
                     }
                 }
             }

@@ -170,9 +170,8 @@ namespace QSFP_DD_Host
                 {
                     PingInfo.FWDeviceID = DataBuff[0];
                     PingInfo.FWRev = DataBuff[1];
-                    // Characters are appended to DateAndTime rather than assigned to it, so pass a
-                    // PingInfo whose DateAndTime is empty or null. Otherwise the text of earlier
-                    // pings accumulates.
+                    // DateAndTime is replaced, not added to, so a PingInfo can be pinged again.
+                    PingInfo.DateAndTime = "";
                     for (int i = 2; i < 21; i++)
                     {
                         PingInfo.DateAndTime += (char)DataBuff[i];
@@ -244,8 +243,11 @@ namespace QSFP_DD_Host
             write_buffer[0] = registerAddress;
             // The register address goes out with a start but no stop (arguments 1, 0). The read
             // that follows issues its own start and then the stop, which makes a combined
-            // write-then-read transaction.
+            // write-then-read transaction. A failed address write ends it: the read would come
+            // from another register.
             ret = apiI2C_Write(ClassInstance, SlaveAddress, write_buffer, 1, 1, 0);
+            if (ret != MPResult.MPUSB_SUCCES)
+                return ret;
             // The length is cast to byte, so ReadBuff should hold 1 to 255 bytes. A 256-byte
             // buffer would request 0 bytes.
             ret = apiI2C_Read(ClassInstance, SlaveAddress, (byte)ReadBuff.Length, ReadBuff, 1, 1);

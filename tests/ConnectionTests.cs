@@ -46,6 +46,7 @@ namespace QSFP_DD_Host.Tests
 
         [Theory]
         [InlineData("", false)]
+        [InlineData("2A", false)]
         [InlineData("256", false)]
         [InlineData("-1", false)]
         [InlineData("0", true)]

@@ -35,6 +35,18 @@ namespace QSFP_DD_Host.Tests
         }
 
         /// <summary>
+        /// RxApplicationSelect writes a two-digit hex code; a character that is not a hex digit
+        /// counts as 0.
+        /// </summary>
+        [Fact]
+        public void ApplicationCodeWithANonHexCharacterIsWrittenWithZeroInItsPlace()
+        {
+            Write(0x10, 145, 0x00);
+            msa.RxApplicationSelect(145, "1G");
+            Assert.Equal(0x10, msa.I2CRead(145)[0]);
+        }
+
+        /// <summary>
         /// Fills bytes from to to of the page with known values and returns the sum of first to
         /// last, the bytes a checksum covers.
         /// </summary>
