@@ -424,9 +424,9 @@ namespace QSFP_DD_Host
 
                 // PauseMonitor and ResumeMonitor bracket all the bus traffic here. Keep any new
                 // reads between them so the page-16 selection below is the one in effect.
-
                 PauseMonitor();
-            msaManager.I2CWrite(127, 0x10);
+
+                msaManager.I2CWrite(127, 0x10);
 
 
                 // Each read returns a one-byte array, and only data[0] is used. Every register
@@ -700,12 +700,13 @@ namespace QSFP_DD_Host
             {
                 int vcc_val = 0;
 
+                PauseMonitor();
+
                 if (rb_appinit.IsChecked == true)
                 {
                     // Page 16 is reselected inside each branch, so each write is preceded by its
                     // own page select.
-                    PauseMonitor();
-            msaManager.I2CWrite(127, 0x10);
+                    msaManager.I2CWrite(127, 0x10);
 
                     // 0xFF sets bits 0..7, one per lane, matching BIT0..BIT7 used by l1..l8.
                     vcc_val = 0xFF;
@@ -715,8 +716,7 @@ namespace QSFP_DD_Host
                 if (rb_appall.IsChecked == true)
                 {
 
-                    PauseMonitor();
-            msaManager.I2CWrite(127, 0x10);
+                    msaManager.I2CWrite(127, 0x10);
 
                     vcc_val = 0xFF;
                     msaManager.I2CWrite(0x90, vcc_val);
@@ -740,6 +740,7 @@ namespace QSFP_DD_Host
             }
             else
             {
+                PauseMonitor();
                 l1.Visibility = Visibility.Visible;
                 l2.Visibility = Visibility.Visible;
                 l3.Visibility = Visibility.Visible;
@@ -758,6 +759,7 @@ namespace QSFP_DD_Host
         /// </summary>
         private void l1_Click(object sender, RoutedEventArgs e)
         {
+            PauseMonitor();
             // Both radio checks run independently. The target register follows the radio state at
             // click time, not at the time the lanes were shown.
             if (rb_appinit.IsChecked == true)
@@ -771,6 +773,7 @@ namespace QSFP_DD_Host
 
         private void l2_Click(object sender, RoutedEventArgs e)
         {
+            PauseMonitor();
             if (rb_appinit.IsChecked == true)
                 msaManager.RxTxTempVccCheckBox(0x8F, BITS.BIT1, (bool)l2.IsChecked, 0x10);
 
@@ -781,6 +784,7 @@ namespace QSFP_DD_Host
 
         private void l3_Click(object sender, RoutedEventArgs e)
         {
+            PauseMonitor();
             if (rb_appinit.IsChecked == true)
                 msaManager.RxTxTempVccCheckBox(0x8F, BITS.BIT2, (bool)l3.IsChecked, 0x10);
 
@@ -791,6 +795,7 @@ namespace QSFP_DD_Host
 
         private void l4_Click(object sender, RoutedEventArgs e)
         {
+            PauseMonitor();
             if (rb_appinit.IsChecked == true)
                 msaManager.RxTxTempVccCheckBox(0x8F, BITS.BIT3, (bool)l4.IsChecked, 0x10);
 
@@ -801,6 +806,7 @@ namespace QSFP_DD_Host
 
         private void l5_Click(object sender, RoutedEventArgs e)
         {
+            PauseMonitor();
             if (rb_appinit.IsChecked == true)
                 msaManager.RxTxTempVccCheckBox(0x8F, BITS.BIT4, (bool)l5.IsChecked, 0x10);
 
@@ -811,6 +817,7 @@ namespace QSFP_DD_Host
 
         private void l6_Click(object sender, RoutedEventArgs e)
         {
+            PauseMonitor();
             if (rb_appinit.IsChecked == true)
                 msaManager.RxTxTempVccCheckBox(0x8F, BITS.BIT5, (bool)l6.IsChecked, 0x10);
 
@@ -821,6 +828,7 @@ namespace QSFP_DD_Host
 
         private void l7_Click(object sender, RoutedEventArgs e)
         {
+            PauseMonitor();
             if (rb_appinit.IsChecked == true)
                 msaManager.RxTxTempVccCheckBox(0x8F, BITS.BIT6, (bool)l7.IsChecked, 0x10);
 
@@ -831,6 +839,7 @@ namespace QSFP_DD_Host
 
         private void l8_Click(object sender, RoutedEventArgs e)
         {
+            PauseMonitor();
             if (rb_appinit.IsChecked == true)
                 msaManager.RxTxTempVccCheckBox(0x8F, BITS.BIT7, (bool)l8.IsChecked, 0x10);
 
