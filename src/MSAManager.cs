@@ -186,9 +186,7 @@ namespace QSFP_DD_Host
         }
         public string hex2binary(string hexvalue)
         {
-            this.tempReadString = "";
-            this.tempReadString = Convert.ToString(Convert.ToInt32(hexvalue, 16), 2);
-            return this.tempReadString;
+            return Convert.ToString(Convert.ToInt32(hexvalue, 16), 2);
         }
         /// <summary>
         /// Empty text and text that is not a decimal number return false, as an address outside
@@ -371,8 +369,7 @@ namespace QSFP_DD_Host
             lowByte = tempReadBuff1[(1)];
             highByte = tempReadBuff1[(0)];
 
-            UInt16 temp_value = (UInt16)((UInt16)((UInt16)highByte << 8) | lowByte);
-            return temp_value;
+            return (UInt16)(highByte << 8 | lowByte);
         }
         public float TemperatureMeasurement(int address, int length)
         {

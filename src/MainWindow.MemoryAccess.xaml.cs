@@ -432,12 +432,11 @@ namespace QSFP_DD_Host
             byte dId;
             byte[] id = new byte[1];
             int count, i, intval;
-            string dataLine, ASCII;
+            string dataLine;
             string bad, bad2;
            
             bad = tb_StartingAddressDecimal.Text;        
             bad2 = tb_EndAddress.Text;
-            int st,en;
 
             PauseMonitor();
             if (msaManager.VerifyAddress(ref bad) && msaManager.VerifyAddress(ref bad2))
@@ -515,7 +514,6 @@ namespace QSFP_DD_Host
                     // commas. Five passes flatten runs of up to 32 commas.
                     ss = lb_MultiByteDisplay.listBox.Items[k].ToString().Replace(" ", ",").Replace(",,", ",").
                     Replace(",,", ",").Replace(",,", ",").Replace(",,", ",").Replace(",,", ",");
-                    string temp = ss.Substring(1, ss.Length - 2);
 
                     // The first character is dropped, which is the comma left by the leading
                     // padding of the address column.
@@ -550,7 +548,6 @@ namespace QSFP_DD_Host
             {
                 //set dev id if > 0  
                 if ((i % 128) == 0 && (i != 0)) { msaManager.I2CWrite(0x7f, (byte)((i / 128) - 1)); }
-                bytes = new byte[32];
                 bytes = msaManager.I2CRead((byte)((i < 128) ? i : ((i % 128) + 0x80)));
                 // Only the first 32 entries of each read result are used.
                 for (int thirtytwo = 0; thirtytwo < 32; thirtytwo++)

@@ -31,10 +31,9 @@ namespace QSFP_DD_Host
                 // Byte 127 is the page select, and 16 selects page 10h. It is rewritten before
                 // every chunk, so each read of addresses 128 and up hits page 10h.
                 msaManager.I2CWrite(127, 16);
-                byte[] ret = new byte[32];
                 // Each read returns 32 bytes starting at 128 + j. For example, j = 96 reads
                 // addresses 224..255 into rows 96..127, so four passes cover the whole upper half.
-                ret = msaManager.I2CRead((byte)(j + 128));
+                byte[] ret = msaManager.I2CRead((byte)(j + 128));
                 for (int i = 0; i < 32; i++)
                 {
                     msaTable2.Rows[j + i][1] = ret[i].ToString("X2");

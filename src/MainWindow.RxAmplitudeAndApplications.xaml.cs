@@ -547,7 +547,6 @@ namespace QSFP_DD_Host
 
                 vcc_val = 0;
                 int temp_val = 0;
-                int temp_val_out = 0;
 
                 // Bytes 156..159 each hold two lanes of equalisation: low nibble for the even
                 // lane, high nibble for the odd lane. Example: byte 156 reads 0x3A, so s_equ0 = 10
