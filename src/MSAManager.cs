@@ -234,7 +234,7 @@ namespace QSFP_DD_Host
             {
                 if (!Uri.IsHexDigit(str[i]))
                 {
-                    str = str.Replace(str[i], (char)48);
+                    str = str.Replace(str[i], '0');
                 }
             }
             return str;
@@ -366,8 +366,8 @@ namespace QSFP_DD_Host
             byte highByte = 0x00;
 
             tempReadBuff1 = cn.I2CRead(MSAUsbInstance, address);
-            lowByte = tempReadBuff1[(1)];
-            highByte = tempReadBuff1[(0)];
+            lowByte = tempReadBuff1[1];
+            highByte = tempReadBuff1[0];
 
             return (UInt16)(highByte << 8 | lowByte);
         }
@@ -381,7 +381,7 @@ namespace QSFP_DD_Host
         public int Calculate2sComplement16(UInt16 value)
         {
             // For negative values the result is the negated magnitude. Example: 0xFF00 gives -256.
-            bool minus = ((value & 0x8000) != 0 ? true : false);
+            bool minus = (value & 0x8000) != 0;
             if (minus)
             {
                 return -((UInt16)(~value + 1));
@@ -708,7 +708,7 @@ namespace QSFP_DD_Host
         {
             cn.I2CWrite(MSAUsbInstance, 127, 0);
             tempInt = ReadAddress(128, 0);
-            Identifier tempIdentifier = (Identifier)((byte)tempInt);
+            Identifier tempIdentifier = (Identifier)tempInt;
             // Raw values are checked before the enum name is used: 25 to 127 are all shown as CXP,
             // and 128 and above as vendor specific.
             if (tempInt >= 25 && tempInt <= 127)
@@ -728,7 +728,7 @@ namespace QSFP_DD_Host
         {
             cn.I2CWrite(MSAUsbInstance, 127, 0);
             tempInt = ReadAddress(203, 0);
-            Connector tempID = (Connector)((byte)tempInt);
+            Connector tempID = (Connector)tempInt;
             // Values in the listed reserved ranges are not printed as raw enum names.
             if ((tempInt >= 14 && tempInt <= 31) || (tempInt >= 37 && tempInt <= 127))
             {

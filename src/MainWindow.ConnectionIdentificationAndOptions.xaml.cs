@@ -280,7 +280,7 @@ namespace QSFP_DD_Host
                 {
                     // Monitoring is tracked per USB instance, so only the selected adapter's flag
                     // changes here.
-                    enableMonitor[(int)msaManager.MSAUsbInstance] = true;
+                    enableMonitor[msaManager.MSAUsbInstance] = true;
                     b_StopMonitoring.IsEnabled = true;
                     lb_DisplayStatus.Items.Clear();
                     lb_DisplayStatus.Items.Add("Successful Connection");
@@ -321,7 +321,7 @@ namespace QSFP_DD_Host
                 }
                 else
                 {
-                    enableMonitor[(int)msaManager.MSAUsbInstance] = false;
+                    enableMonitor[msaManager.MSAUsbInstance] = false;
                     ChangeStatus(ref elps_Warning, (int)ledStatus.error);
                     ChangeStatus(ref elps_OK, (int)ledStatus.off);
                 }
@@ -330,7 +330,7 @@ namespace QSFP_DD_Host
             {
                 // Monitoring is disabled before disconnecting so the resume at the end of the
                 // method does not poll a closed adapter.
-                enableMonitor[(int)msaManager.MSAUsbInstance] = false;
+                enableMonitor[msaManager.MSAUsbInstance] = false;
                 b_StopMonitoring.IsEnabled = false;
                 try
                 {
@@ -1011,7 +1011,7 @@ namespace QSFP_DD_Host
             if (!threadIsSleep)
             {
                 PauseMonitor();
-                enableMonitor[(int)msaManager.MSAUsbInstance] = false;
+                enableMonitor[msaManager.MSAUsbInstance] = false;
                 b_StopMonitoring.Content = "Resume Monitor";
                 lb_DisplayStatus.Items.Clear();
                 lb_DisplayStatus.Items.Insert(0, "Monitor is paused");
@@ -1019,7 +1019,7 @@ namespace QSFP_DD_Host
             else
             {
                 b_StopMonitoring.Content = "Pause Monitor";
-                enableMonitor[(int)msaManager.MSAUsbInstance] = true;
+                enableMonitor[msaManager.MSAUsbInstance] = true;
                 ResumeMonitor();
                 lb_DisplayStatus.Items.Clear();
                 lb_DisplayStatus.Items.Insert(0, "Monitor is running");

@@ -43,8 +43,8 @@ namespace QSFP_DD_Host
                 // and row r from 128 up is upper page (r / 128) - 1 at address (r % 128) + 0x80.
                 // Row 300, for example, is page 1, address 0xAC. Every row from 128 up selects its
                 // page before the write.
-                if (temprowIndex >= 128) { msaManager.I2CWrite(0x7f, (byte)((temprowIndex / 128) - 1)); }
-                msaManager.I2CWrite((byte)((temprowIndex < 128) ? temprowIndex : ((temprowIndex % 128) + 0x80)), msaManager.StringIntoValue(msaGrid[1, temprowIndex].Value.ToString()));
+                if (temprowIndex >= 128) { msaManager.I2CWrite(0x7f, (temprowIndex / 128) - 1); }
+                msaManager.I2CWrite((temprowIndex < 128) ? temprowIndex : ((temprowIndex % 128) + 0x80), msaManager.StringIntoValue(msaGrid[1, temprowIndex].Value.ToString()));
                 if (!softwarePause) { ResumeMonitor(); }
             }
         }
@@ -204,7 +204,7 @@ namespace QSFP_DD_Host
                 msaManager.I2CWrite(0x7f, 0x10);
                 // Row n of the second grid is always page 0x10, address 0x80 + n. Row 17, for
                 // example, is address 0x91.
-                msaManager.I2CWrite((byte)(temprowIndex + 0x80), msaManager.StringIntoValue(msaGrid2[1, temprowIndex].Value.ToString()));
+                msaManager.I2CWrite(temprowIndex + 0x80, msaManager.StringIntoValue(msaGrid2[1, temprowIndex].Value.ToString()));
                 if (!softwarePause) { ResumeMonitor(); }
             }
         }
@@ -547,8 +547,8 @@ namespace QSFP_DD_Host
             for (int i = 0; i < 640; i += 32)
             {
                 //set dev id if > 0  
-                if ((i % 128) == 0 && (i != 0)) { msaManager.I2CWrite(0x7f, (byte)((i / 128) - 1)); }
-                bytes = msaManager.I2CRead((byte)((i < 128) ? i : ((i % 128) + 0x80)));
+                if ((i % 128) == 0 && (i != 0)) { msaManager.I2CWrite(0x7f, (i / 128) - 1); }
+                bytes = msaManager.I2CRead((i < 128) ? i : ((i % 128) + 0x80));
                 // Only the first 32 entries of each read result are used.
                 for (int thirtytwo = 0; thirtytwo < 32; thirtytwo++)
                 {
@@ -622,8 +622,8 @@ namespace QSFP_DD_Host
             for (int i = 0; i < 640; i++)
             {
                 //set dev id if > 0  
-                if ((i % 128) == 0 && (i != 0)) { msaManager.I2CWrite(0x7f, (byte)((i / 128) - 1)); }
-                msaManager.I2CWrite((byte)((i < 128) ? i : ((i % 128) + 0x80)), byte.Parse(msaTable.Rows[i][1].ToString(), System.Globalization.NumberStyles.HexNumber));
+                if ((i % 128) == 0 && (i != 0)) { msaManager.I2CWrite(0x7f, (i / 128) - 1); }
+                msaManager.I2CWrite((i < 128) ? i : ((i % 128) + 0x80), byte.Parse(msaTable.Rows[i][1].ToString(), System.Globalization.NumberStyles.HexNumber));
             }
             ResumeMonitor();
         }

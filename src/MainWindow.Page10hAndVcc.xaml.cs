@@ -33,7 +33,7 @@ namespace QSFP_DD_Host
                 msaManager.I2CWrite(127, 16);
                 // Each read returns 32 bytes starting at 128 + j. For example, j = 96 reads
                 // addresses 224..255 into rows 96..127, so four passes cover the whole upper half.
-                byte[] ret = msaManager.I2CRead((byte)(j + 128));
+                byte[] ret = msaManager.I2CRead(j + 128);
                 for (int i = 0; i < 32; i++)
                 {
                     msaTable2.Rows[j + i][1] = ret[i].ToString("X2");
@@ -127,7 +127,7 @@ namespace QSFP_DD_Host
                 // on page 10h.
                 msaManager.I2CWrite(127, 16);
                 // Row i goes to address 128 + i. For example, row 5 is written to address 133.
-                msaManager.I2CWrite((byte)(i + 128), Byte.Parse(msaTable2.Rows[i][1].ToString(), System.Globalization.NumberStyles.HexNumber));
+                msaManager.I2CWrite(i + 128, Byte.Parse(msaTable2.Rows[i][1].ToString(), System.Globalization.NumberStyles.HexNumber));
             }
 
             ResumeMonitor();

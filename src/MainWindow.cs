@@ -55,7 +55,7 @@ namespace QSFP_DD_Host
                     // enough to hold that index. When the array is empty or the instance is
                     // disabled, the pass is skipped at once, without the 50 ms sleep.
                     if (enableMonitor.Length > 0)
-                    { if (enableMonitor[(int)msaManager.MSAUsbInstance] == false) continue; }
+                    { if (enableMonitor[msaManager.MSAUsbInstance] == false) continue; }
                     else continue;
 
                     //-----Ping QSFP-DD-
@@ -81,7 +81,7 @@ namespace QSFP_DD_Host
                             // The flag is cleared before Disconnect and is not set again in this
                             // loop. Polling for this USB instance therefore stays off after a
                             // reconnect until other code sets the flag.
-                            enableMonitor[(int)msaManager.MSAUsbInstance] = false;
+                            enableMonitor[msaManager.MSAUsbInstance] = false;
                             msaManager.Disconnect();
                             // Invoke is synchronous, so the button text, the connection ellipse
                             // and the status list are reset before the message box appears.
