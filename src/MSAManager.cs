@@ -241,7 +241,7 @@ namespace QSFP_DD_Host
         }
         public bool IsModulePresent()
         {
-            tempPort = cn.GetPort(MSAUsbInstance, 1);
+            tempPort = cn.GetPort(MSAUsbInstance, QSFPDDCmd.portHA);
             // Bit 0 of adapter port 1 set means no module is present.
             if (IsBitSet(tempPort, BITS.BIT0))
             {
@@ -268,11 +268,11 @@ namespace QSFP_DD_Host
         }
         public void SelectModule()
         {
-            cn.SetPort(MSAUsbInstance, 3, 2);
+            cn.SetPort(MSAUsbInstance, QSFPDDCmd.portLC, 2);
         }
         public bool SWInterrupt()
         {
-            tempPort = cn.GetPort(MSAUsbInstance, 1);
+            tempPort = cn.GetPort(MSAUsbInstance, QSFPDDCmd.portHA);
 
             // Check for AP Interrupt Requested
             if (IsBitSet(tempPort, BITS.BIT1))

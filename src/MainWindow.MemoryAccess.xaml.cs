@@ -300,7 +300,7 @@ namespace QSFP_DD_Host
 
                 //control checkboxes
                 byte portData = 0;
-                portData = msaManager.GetPort(3);
+                portData = msaManager.GetPort(QSFPDDCmd.portLC);
                 // BIT2 set means the LPMode box is checked. BIT1 and BIT0 are shown inverted:
                 // ResetL and ModSelL are checked when their bit is clear.
                 if (msaManager.IsBitSet(portData, BITS.BIT2))

@@ -61,8 +61,8 @@ namespace QSFP_DD_Host
                     //-----Ping QSFP-DD-
                     if (msaManager.Ping(ref fwinfo) && fwinfo.FWDeviceID == devId)
                     {
-                        ChangeStatus(ref elps_Warning, 2);
-                        ChangeStatus(ref elps_OK, 1);
+                        ChangeStatus(ref elps_Warning, (int)ledStatus.off);
+                        ChangeStatus(ref elps_OK, (int)ledStatus.on);
                         usbConTimesLost = 0;
                     }
                     else
@@ -74,10 +74,10 @@ namespace QSFP_DD_Host
                         // the pass is not cut short, and the register reads below still run.
                         if (usbConTimesLost > 3)
                         {
-                            ChangeStatus(ref elps_Warning, 0);
-                            ChangeStatus(ref elps_OK, 2);
-                            ChangeStatus(ref elps_ModuleFound, 2);
-                            ChangeStatus(ref elps_ModuleNotFound, 2);
+                            ChangeStatus(ref elps_Warning, (int)ledStatus.error);
+                            ChangeStatus(ref elps_OK, (int)ledStatus.off);
+                            ChangeStatus(ref elps_ModuleFound, (int)ledStatus.off);
+                            ChangeStatus(ref elps_ModuleNotFound, (int)ledStatus.off);
                             // The flag is cleared before Disconnect and is not set again in this
                             // loop. Polling for this USB instance therefore stays off after a
                             // reconnect until other code sets the flag.
@@ -110,13 +110,13 @@ namespace QSFP_DD_Host
                     {
                         // Module absence only changes these two indicators; the voltage and
                         // register reads below still run on every pass.
-                        ChangeStatus(ref elps_ModuleFound, 2);
-                        ChangeStatus(ref elps_ModuleNotFound, 0);
+                        ChangeStatus(ref elps_ModuleFound, (int)ledStatus.off);
+                        ChangeStatus(ref elps_ModuleNotFound, (int)ledStatus.error);
                     }
                     else
                     {
-                        ChangeStatus(ref elps_ModuleFound, 1);
-                        ChangeStatus(ref elps_ModuleNotFound, 2);
+                        ChangeStatus(ref elps_ModuleFound, (int)ledStatus.on);
+                        ChangeStatus(ref elps_ModuleNotFound, (int)ledStatus.off);
                     }
 
                     //*******Read Voltage at VCC, VCC1, VCCTX, VCCRX
