@@ -13,19 +13,19 @@ namespace QSFP_DD_Host
             try
             {
                 mainWindow = new MainWindow();
-                mainWindow.MulThread = new System.Threading.Thread(() =>
+                mainWindow.MonitorThread = new System.Threading.Thread(() =>
                 {
                     // These flags are set on the new thread just before Monitor is entered.
                     mainWindow.threadIsSleep = false;
                     mainWindow.requestSleep = true;
                     mainWindow.Monitor();
                 });
-                mainWindow.MulThread.Start();
+                mainWindow.MonitorThread.Start();
                 mainWindow.Show();
             }
             catch (System.Exception ex)
             {
-                if (mainWindow != null && mainWindow.MulThread != null) mainWindow.MulThread.Abort();
+                if (mainWindow != null && mainWindow.MonitorThread != null) mainWindow.MonitorThread.Abort();
                 System.Windows.MessageBox.Show(ex.Message, "QSFP-DD Host", System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Error);
                 Shutdown();
             }

@@ -24,7 +24,7 @@ namespace QSFP_DD_Host
         byte[] tempReadBuff1 = new byte[32];
         byte[] tempReadBuff2  = new byte[32];
         string tempReadString;
-        int tempInterval;
+        int tempValue;
         float tempFloat;
         
         int tempInt;
@@ -299,8 +299,8 @@ namespace QSFP_DD_Host
         {
             tempReadBuff1 = cn.I2CRead(MSAUsbInstance, 2);
             tempReadString = tempReadBuff1[0].ToString("X2");
-            tempInterval = StringIntoValue(tempReadString);
-            if (IsBitSet(tempInterval, BITS.BIT1))
+            tempValue = StringIntoValue(tempReadString);
+            if (IsBitSet(tempValue, BITS.BIT1))
             {
                 System.Threading.Thread.Sleep(10);
                 return true;
@@ -553,7 +553,7 @@ namespace QSFP_DD_Host
             this.I2CWrite(127, 0);   //selecting the Lower Page
             tempReadBuff2 = this.I2CRead(0xA0);
             tempInt = 0;
-            tempInterval = 0;
+            tempValue = 0;
             for (int i = 0; i < 32; i++)
             {
                 tempInt += StringIntoValue(tempReadBuff1[i].ToString("X2"));
@@ -562,9 +562,9 @@ namespace QSFP_DD_Host
             // the byte at 0xBF is left out of the total.
             for (int i = 0; i < 31; i++)
             {
-                tempInterval += StringIntoValue(tempReadBuff2[i].ToString("X2"));
+                tempValue += StringIntoValue(tempReadBuff2[i].ToString("X2"));
             }
-            ActualCSum = tempInterval + tempInt;
+            ActualCSum = tempValue + tempInt;
             // Only the low byte of the sum is kept: "X4" gives at least four hex digits and
             // Substring(2, 2) takes the last two. Example: a sum of 0x1A3C returns "3C". A sum
             // above 0xFFFF gives five digits, and the two taken are then not the low byte.

@@ -220,12 +220,12 @@ namespace QSFP_DD_Host
                 return;
             }
             PauseMonitor();
-            byte dId;
-            byte[] id = new byte[1];
-            string bad;          
-            bad = tb_ByteAddressDecimal.Text;
+            byte address;
+            byte[] data = new byte[1];
+            string addressText;          
+            addressText = tb_ByteAddressDecimal.Text;
             bool addressIsGood;
-            addressIsGood = msaManager.VerifyAddress(ref bad);
+            addressIsGood = msaManager.VerifyAddress(ref addressText);
             if (!addressIsGood)
             {
                 tb_ByteAddressDecimal.Text = "";
@@ -236,10 +236,10 @@ namespace QSFP_DD_Host
                 // Addresses 128-255 are read from the page written here.
                 msaManager.I2CWrite(0x7F, MemPage);
                 System.Threading.Thread.Sleep(100);
-                dId = System.Convert.ToByte(System.Convert.ToInt32(tb_ByteAddressDecimal.Text));                
-                id = msaManager.I2CRead(dId);
+                address = System.Convert.ToByte(System.Convert.ToInt32(tb_ByteAddressDecimal.Text));                
+                data = msaManager.I2CRead(address);
                 System.Threading.Thread.Sleep(100);
-                tb_SingleByteHexadecimal.Text = id[0].ToString("X2");
+                tb_SingleByteHexadecimal.Text = data[0].ToString("X2");
                 // Padding to 8 digits keeps a full byte width, so 0x05 shows as 00000101.
                 tb_SingleByteMEmoryContentbinary.Text = msaManager.hex2binary(tb_SingleByteHexadecimal.Text).PadLeft(8, System.Convert.ToChar("0"));
                 int intval;
@@ -327,7 +327,7 @@ namespace QSFP_DD_Host
         {
             try {
                 // Abort can throw, and the exception is swallowed so Disconnect still runs.
-                MulThread.Abort(); } 
+                MonitorThread.Abort(); } 
             catch { }
             msaManager.Disconnect();
         }
@@ -386,25 +386,25 @@ namespace QSFP_DD_Host
                 lb_DisplayStatus.Items.Add("Please Connect to the device");
                 return;
             }
-            byte dId;
+            byte address;
             byte write = 0;
             PauseMonitor();
-            string bad = tb_ByteAddressDecimal.Text;
+            string addressText = tb_ByteAddressDecimal.Text;
             // At least two hex digits are required, and only the first two are written. "1A3", for
             // example, writes 0x1A.
             if (tb_SingleByteHexadecimal.Text.Length > 1 && Uri.IsHexDigit(tb_SingleByteHexadecimal.Text[0]) && Uri.IsHexDigit(tb_SingleByteHexadecimal.Text[1]))
             {
                 bool addressIsGood;
-                addressIsGood = msaManager.VerifyAddress(ref bad);
+                addressIsGood = msaManager.VerifyAddress(ref addressText);
 
                 if (addressIsGood)
                 {
-                    dId = System.Convert.ToByte(System.Convert.ToInt32(tb_ByteAddressDecimal.Text));
+                    address = System.Convert.ToByte(System.Convert.ToInt32(tb_ByteAddressDecimal.Text));
                     write = System.Convert.ToByte(System.Convert.ToUInt32(tb_SingleByteHexadecimal.Text.Substring(0, 2), 16));
                     // The page register is written before every single-byte write, so addresses
                     // 128-255 go to MemPage.
                     msaManager.I2CWrite(0x7F, MemPage);
-                    msaManager.I2CWrite(dId, write);
+                    msaManager.I2CWrite(address, write);
                 }
                 else
                 {
@@ -429,17 +429,17 @@ namespace QSFP_DD_Host
                 lb_DisplayStatus.Items.Add("Please Connect to the device");
                 return;
             }
-            byte dId;
-            byte[] id = new byte[1];
+            byte address;
+            byte[] data = new byte[1];
             int count, i, intval;
             string dataLine;
-            string bad, bad2;
+            string addressText, endAddressText;
            
-            bad = tb_StartingAddressDecimal.Text;        
-            bad2 = tb_EndAddress.Text;
+            addressText = tb_StartingAddressDecimal.Text;        
+            endAddressText = tb_EndAddress.Text;
 
             PauseMonitor();
-            if (msaManager.VerifyAddress(ref bad) && msaManager.VerifyAddress(ref bad2))
+            if (msaManager.VerifyAddress(ref addressText) && msaManager.VerifyAddress(ref endAddressText))
             {
                 // Both ends are inclusive: start 10 and end 20 give 11 bytes. Counts below 1,
                 // meaning end before start, are rejected, as are counts above 256.
@@ -449,22 +449,22 @@ namespace QSFP_DD_Host
                     dataLine = "";
 
                     lb_MultiByteDisplay.listBox.Items.Clear();
-                    dId = System.Convert.ToByte(System.Convert.ToUInt32(tb_StartingAddressDecimal.Text));
+                    address = System.Convert.ToByte(System.Convert.ToUInt32(tb_StartingAddressDecimal.Text));
                     for (i = 0; i < count; i++)
                     {
-                        intval = (dId + i) % 256;
+                        intval = (address + i) % 256;
                         // The page is reselected before every byte in the range.
                         msaManager.I2CWrite(0x7F, MemPage);
 
-                        id = msaManager.I2CRead(System.Convert.ToByte(intval));
+                        data = msaManager.I2CRead(System.Convert.ToByte(intval));
 
                         // Columns are fixed width and separated by spaces. The CSV save relies on
                         // those spaces becoming commas.
-                        dataLine = string.Format("{0,5:000}             {1,7:X2}       {2,4}   ", intval, id[0], "");//address, hex
+                        dataLine = string.Format("{0,5:000}             {1,7:X2}       {2,4}   ", intval, data[0], "");//address, hex
                         //binary 
-                        dataLine = dataLine + System.Convert.ToString(System.Convert.ToInt64(id[0]), 2).PadLeft(8, System.Convert.ToChar("0"));
+                        dataLine = dataLine + System.Convert.ToString(System.Convert.ToInt64(data[0]), 2).PadLeft(8, System.Convert.ToChar("0"));
                         //ASCII
-                        dataLine = string.Format("{0,5:000}{1,7:X2}{2,4}", dataLine, System.Convert.ToChar(id[0]), "");
+                        dataLine = string.Format("{0,5:000}{1,7:X2}{2,4}", dataLine, System.Convert.ToChar(data[0]), "");
 
                         lb_MultiByteDisplay.listBox.Items.Add(dataLine);
                     }
@@ -631,14 +631,14 @@ namespace QSFP_DD_Host
         private void b_LoadMSA_Click(object sender, RoutedEventArgs e)
         {
 
-            WinForms.OpenFileDialog saveLogFile = new WinForms.OpenFileDialog();
-            saveLogFile.Filter = "Comma Separated Values (.csv)|*.csv";
+            WinForms.OpenFileDialog openFileDialog = new WinForms.OpenFileDialog();
+            openFileDialog.Filter = "Comma Separated Values (.csv)|*.csv";
 
-            if (saveLogFile.ShowDialog() == WinForms.DialogResult.Cancel)
+            if (openFileDialog.ShowDialog() == WinForms.DialogResult.Cancel)
 
                 return;
 
-            sr = new StreamReader(saveLogFile.FileName);
+            sr = new StreamReader(openFileDialog.FileName);
             string[] lineString;
             int num = 0;
 

@@ -39,7 +39,7 @@ namespace QSFP_DD_Host
         private delegate void SetActionDelegate(object[] objects);
         private SetActionDelegate SetActionChangeLedStatus;
 
-        public System.Threading.Thread MulThread;
+        public System.Threading.Thread MonitorThread;
 
         FileStream fMultiByte;
         public static StreamWriter sMultiByte;
@@ -871,9 +871,9 @@ namespace QSFP_DD_Host
                     // value gets six, e.g. 3.6 → "3.600000 V". The 0 case holds only when the
                     // product is exactly 0.0, such as with OperValue 0.
                     double hold = fwinfo.OperValue * fwinfo.LSB_VCC;
-                    int chise = 0;
-                    if (hold >= 3.135 && hold <= 3.465) chise = 3; else if (hold == 0) chise = 0; else chise = 1;
-                    switch (chise)
+                    int formatChoice = 0;
+                    if (hold >= 3.135 && hold <= 3.465) formatChoice = 3; else if (hold == 0) formatChoice = 0; else formatChoice = 1;
+                    switch (formatChoice)
                     {
                         case 0: SetTextBoxt(this.txt_supply3_3, hold.ToString("F4") + " V"); break;
                         case 1: SetTextBoxt(this.txt_supply3_3, hold.ToString("F6") + " V"); break;

@@ -12,7 +12,7 @@ namespace QSFP_DD_Host
     /// </summary>
     public class Wrapper
     {
-        private uint devicesChange = 0;
+        private uint deviceCount = 0;
         /// <summary>
         /// Every import loads the DLL from the "Dll" folder, so that folder must exist at run time.
         /// </summary>
@@ -147,10 +147,10 @@ namespace QSFP_DD_Host
         {
             UInt32 ret;
             ret = apiGetDeviceCount();
-            if (ret != devicesChange)
+            if (ret != deviceCount)
             {
                 this.isConnected = new bool[ret];
-                devicesChange = ret;
+                deviceCount = ret;
             }
             return ret;
         }
