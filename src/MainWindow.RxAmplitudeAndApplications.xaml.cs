@@ -416,7 +416,7 @@ namespace QSFP_DD_Host
             }
             else
             {
-                int vcc_val = 0;
+                int reg_val = 0;
                 byte[] data = new byte[1];
                 string hexstr = "";
                 int readdata = 0;
@@ -544,51 +544,51 @@ namespace QSFP_DD_Host
                 chk_dataPath14_ms6.IsChecked = msaManager.IsBitSet(readdata, BITS.BIT6);
                 chk_dataPath15_ms6.IsChecked = msaManager.IsBitSet(readdata, BITS.BIT7);
 
-                vcc_val = 0;
+                reg_val = 0;
                 int temp_val = 0;
 
                 // Bytes 156..159 each hold two lanes of equalisation: low nibble for the even
                 // lane, high nibble for the odd lane. Example: byte 156 reads 0x3A, so s_equ0 = 10
                 // and s_equ1 = 3.
-                vcc_val = msaManager.ReadAddress(156, 0);
-                temp_val = vcc_val & 0x0F;
+                reg_val = msaManager.ReadAddress(156, 0);
+                temp_val = reg_val & 0x0F;
                 s_equ0.Value = temp_val;
                 // The text box takes the slider's value after assignment, so a slider range that
                 // clamps the nibble shows the clamped number.
                 tb_eq1.Text = s_equ0.Value.ToString();
 
-                temp_val = vcc_val & 0xF0;
+                temp_val = reg_val & 0xF0;
                 // The shift runs after the 0xF0 mask, so the result is always 0..15.
                 temp_val >>= 4;
                 s_equ1.Value = temp_val;
                 tb_eq2.Text = s_equ1.Value.ToString();
 
-                vcc_val = msaManager.ReadAddress(157, 0);
-                temp_val = vcc_val & 0x0F;
+                reg_val = msaManager.ReadAddress(157, 0);
+                temp_val = reg_val & 0x0F;
                 s_equ2.Value = temp_val;
                 tb_eq3.Text = s_equ2.Value.ToString();
 
-                temp_val = vcc_val & 0xF0;
+                temp_val = reg_val & 0xF0;
                 temp_val >>= 4;
                 s_equ3.Value = temp_val;
                 tb_eq4.Text = s_equ3.Value.ToString();
 
-                vcc_val = msaManager.ReadAddress(158, 0);
-                temp_val = vcc_val & 0x0F;
+                reg_val = msaManager.ReadAddress(158, 0);
+                temp_val = reg_val & 0x0F;
                 s_equ4.Value = temp_val;
                 tb_eq5.Text = s_equ4.Value.ToString();
 
-                temp_val = vcc_val & 0xF0;
+                temp_val = reg_val & 0xF0;
                 temp_val >>= 4;
                 s_equ5.Value = temp_val;
                 tb_eq6.Text = s_equ5.Value.ToString();
 
-                vcc_val = msaManager.ReadAddress(159, 0);
-                temp_val = vcc_val & 0x0F;
+                reg_val = msaManager.ReadAddress(159, 0);
+                temp_val = reg_val & 0x0F;
                 s_equ6.Value = temp_val;
                 tb_eq7.Text = s_equ6.Value.ToString();
 
-                temp_val = vcc_val & 0xF0;
+                temp_val = reg_val & 0xF0;
                 temp_val >>= 4;
                 s_equ7.Value = temp_val;
                 tb_eq8.Text = s_equ7.Value.ToString();
@@ -599,78 +599,78 @@ namespace QSFP_DD_Host
                 // handlers write them. Each nibble selects the combo box's choice; the flag keeps
                 // the SelectionChanged this raises from writing the value back.
                 isRxAmpReadBack = true;
-                vcc_val = msaManager.ReadAddress(170, 0);
-                temp_val = vcc_val & 0x0F;
+                reg_val = msaManager.ReadAddress(170, 0);
+                temp_val = reg_val & 0x0F;
                 Rx_amp0.SelectedIndex = temp_val;
 
-                temp_val = vcc_val & 0xF0;
+                temp_val = reg_val & 0xF0;
                 temp_val >>= 4;
                 Rx_amp1.SelectedIndex = temp_val;
 
-                vcc_val = msaManager.ReadAddress(171, 0);
-                temp_val = vcc_val & 0x0F;
+                reg_val = msaManager.ReadAddress(171, 0);
+                temp_val = reg_val & 0x0F;
                 Rx_amp2.SelectedIndex = temp_val;
 
-                temp_val = vcc_val & 0xF0;
+                temp_val = reg_val & 0xF0;
                 temp_val >>= 4;
                 Rx_amp3.SelectedIndex = temp_val;
 
-                vcc_val = msaManager.ReadAddress(172, 0);
-                temp_val = vcc_val & 0x0F;
+                reg_val = msaManager.ReadAddress(172, 0);
+                temp_val = reg_val & 0x0F;
                 Rx_amp4.SelectedIndex = temp_val;
 
-                temp_val = vcc_val & 0xF0;
+                temp_val = reg_val & 0xF0;
                 temp_val >>= 4;
                 Rx_amp5.SelectedIndex = temp_val;
 
-                vcc_val = msaManager.ReadAddress(173, 0);
-                temp_val = vcc_val & 0x0F;
+                reg_val = msaManager.ReadAddress(173, 0);
+                temp_val = reg_val & 0x0F;
                 Rx_amp6.SelectedIndex = temp_val;
 
-                temp_val = vcc_val & 0xF0;
+                temp_val = reg_val & 0xF0;
                 temp_val >>= 4;
                 Rx_amp7.SelectedIndex = temp_val;
                 isRxAmpReadBack = false;
 
                 // Bytes 162..165 hold pre-emphasis in the same two-lanes-per-byte layout. Example:
                 // byte 162 reads 0x21, so s_pre0 = 1 and s_pre1 = 2.
-                vcc_val = msaManager.ReadAddress(162, 0);
-                temp_val = vcc_val & 0x0F;
+                reg_val = msaManager.ReadAddress(162, 0);
+                temp_val = reg_val & 0x0F;
                 s_pre0.Value = temp_val;
                 tb_pre1.Text = s_pre0.Value.ToString();
 
 
-                temp_val = vcc_val & 0xF0;
+                temp_val = reg_val & 0xF0;
                 temp_val >>= 4;
                 s_pre1.Value = temp_val;
                 tb_pre2.Text = s_pre1.Value.ToString();
 
-                vcc_val = msaManager.ReadAddress(163, 0);
-                temp_val = vcc_val & 0x0F;
+                reg_val = msaManager.ReadAddress(163, 0);
+                temp_val = reg_val & 0x0F;
                 s_pre2.Value = temp_val;
                 tb_pre3.Text = s_pre2.Value.ToString();
 
-                temp_val = vcc_val & 0xF0;
+                temp_val = reg_val & 0xF0;
                 temp_val >>= 4;
                 s_pre3.Value = temp_val;
                 tb_pre4.Text = s_pre3.Value.ToString();
 
-                vcc_val = msaManager.ReadAddress(164, 0);
-                temp_val = vcc_val & 0x0F;
+                reg_val = msaManager.ReadAddress(164, 0);
+                temp_val = reg_val & 0x0F;
                 s_pre4.Value = temp_val;
                 tb_pre5.Text = s_pre4.Value.ToString();
 
-                temp_val = vcc_val & 0xF0;
+                temp_val = reg_val & 0xF0;
                 temp_val >>= 4;
                 s_pre5.Value = temp_val;
                 tb_pre6.Text = s_pre5.Value.ToString();
 
-                vcc_val = msaManager.ReadAddress(165, 0);
-                temp_val = vcc_val & 0x0F;
+                reg_val = msaManager.ReadAddress(165, 0);
+                temp_val = reg_val & 0x0F;
                 s_pre6.Value = temp_val;
                 tb_pre7.Text = s_pre6.Value.ToString();
 
-                temp_val = vcc_val & 0xF0;
+                temp_val = reg_val & 0xF0;
                 temp_val >>= 4;
                 s_pre7.Value = temp_val;
                 tb_pre8.Text = s_pre7.Value.ToString();
@@ -696,7 +696,7 @@ namespace QSFP_DD_Host
             }
             else
             {
-                int vcc_val = 0;
+                int reg_val = 0;
 
                 PauseMonitor();
 
@@ -707,8 +707,8 @@ namespace QSFP_DD_Host
                     msaManager.I2CWrite(127, 0x10);
 
                     // 0xFF sets bits 0..7, one per lane, matching BIT0..BIT7 used by l1..l8.
-                    vcc_val = 0xFF;
-                    msaManager.I2CWrite(0x8F, vcc_val);
+                    reg_val = 0xFF;
+                    msaManager.I2CWrite(0x8F, reg_val);
                 }
 
                 if (rb_appall.IsChecked == true)
@@ -716,8 +716,8 @@ namespace QSFP_DD_Host
 
                     msaManager.I2CWrite(127, 0x10);
 
-                    vcc_val = 0xFF;
-                    msaManager.I2CWrite(0x90, vcc_val);
+                    reg_val = 0xFF;
+                    msaManager.I2CWrite(0x90, reg_val);
                 }
 
                 ResumeMonitor();
